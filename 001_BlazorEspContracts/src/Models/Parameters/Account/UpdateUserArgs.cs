@@ -1,0 +1,13 @@
+using BlazorEsp.Contracts.Api;
+using BlazorEsp.Contracts.Entity;
+using EspContracts.Model;
+
+namespace BlazorEsp.Contracts.Models.Parameters.Account;
+
+/// <summary>
+/// Sends the complete user entity.
+/// </summary>
+public class UpdateUserArgs : IApiParameter
+{
+    public User User { get; set; }
+}

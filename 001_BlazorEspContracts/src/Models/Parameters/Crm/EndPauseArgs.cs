@@ -1,0 +1,20 @@
+using BlazorEsp.Contracts.Api;
+using BlazorEsp.Contracts.Attributes;
+using EspContracts.Model;
+
+using System;
+
+namespace BlazorEsp.Contracts.Models.Parameters.Crm;
+
+/// <summary>
+/// Ending a pause needs only the WorkingHours_Read claim.
+/// </summary>
+[RequireClaim(UserClaim.WorkingHours_Read)]
+public class EndPauseArgs
+    : IApiParameter
+{
+    /// <summary>
+    /// The timestamp to use for ending pause. If null, current time will be used.
+    /// </summary>
+    public DateTime? CustomPauseEndTime { get; set; }
+}

@@ -1,0 +1,12 @@
+using BlazorEsp.Contracts.Api;
+using BlazorEsp.Contracts.Attributes;
+using BlazorEsp.Contracts.Entity;
+using EspContracts.Model;
+
+namespace BlazorEsp.Contracts.Models.Parameters.Crm;
+
+[ReadOnlyMethod]
+[RequireClaim(UserClaim.WorkingHourRecordEdit)]
+public class InitNewWorkingHourArgs : IApiParameter
+{
+}

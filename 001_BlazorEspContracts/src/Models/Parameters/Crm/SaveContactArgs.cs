@@ -1,0 +1,19 @@
+using BlazorEsp.Contracts.Api;
+using BlazorEsp.Contracts.Attributes;
+using BlazorEsp.Contracts.Entity;
+using BlazorEsp.Contracts.Models.Enums;
+using EAS.DataTransfer.DTO.DynamicQuery;
+
+namespace BlazorEsp.Contracts.Models.Parameters.Crm;
+
+/// <summary>
+/// Saves a contact in the given save mode.
+/// </summary>
+public class SaveContactArgs
+    : IApiParameter
+{
+
+    public BlazorEsp.Contracts.Entity.Contact Contact { get; set; } = null!;
+
+    public SaveEntityMode SaveMode { get; set; }
+}

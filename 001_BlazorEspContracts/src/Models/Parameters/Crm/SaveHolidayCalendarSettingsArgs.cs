@@ -1,0 +1,18 @@
+using BlazorEsp.Contracts.Api;
+using BlazorEsp.Contracts.Attributes;
+using System.ComponentModel.DataAnnotations;
+
+namespace BlazorEsp.Contracts.Models.Parameters.Crm;
+
+/// <summary>
+/// Required on value types is always satisfied, so 0 passes validation.
+/// </summary>
+public class SaveHolidayCalendarSettingsArgs
+    : IApiParameter
+{
+    [Required]
+    public double HolidayClaimPerYear { get; set; }
+
+    [Required]
+    public int Year { get; set; }
+}

@@ -1,0 +1,13 @@
+using BlazorEsp.Contracts.Api;
+using BlazorEsp.Contracts.Entity;
+using BlazorEsp.Contracts.Models.Releases;
+
+namespace BlazorEsp.Contracts.Models.Parameters.Releases;
+
+/// <summary>
+/// Starts with an empty list of comparison results.
+/// </summary>
+public class CompareReleaseFilesResponse : IApiResponse
+{
+    public List<FileComparisonResultDto> Results { get; set; } = [];
+}

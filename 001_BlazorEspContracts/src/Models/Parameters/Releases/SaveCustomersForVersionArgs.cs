@@ -1,0 +1,16 @@
+using BlazorEsp.Contracts.Api;
+using BlazorEsp.Contracts.Entity;
+
+namespace BlazorEsp.Contracts.Models.Parameters.Releases;
+
+/// <summary>
+/// Sends the customer selection for a version.
+/// </summary>
+public class SaveCustomersForVersionArgs : IApiParameter
+{
+    public Guid ReleaseVersionID { get; set; } 
+    /// <summary>
+    /// Defaults to an empty list rather than null.
+    /// </summary>
+    public List<Guid> SelectedCustomerIDs { get; set; } = [];
+}
