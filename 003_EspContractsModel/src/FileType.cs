@@ -12,6 +12,7 @@ namespace EspContracts.Model
         OplEntryDescription = 50,
         OplEntryAttachment = 60,
         CompanyAttachment = 70,
-        CompanyActivityAttachment = 80
+        CompanyActivityAttachment = 80,
+        DescriptionWord = 90
     }
 }

@@ -5,6 +5,7 @@ namespace EspContracts.Model
     /// </summary>
     public enum ReleaseConfigurationFile
     {
+        AllFiles = 0,
         Appsettings = 10,
         Plugins = 20,
         Script = 30,

@@ -283,5 +283,29 @@ namespace EspContracts.Model
 
         [Category("Crm")] ViewCrmCompanies = 2840,
         [Category("Crm")] EditCrmCompanies = 2850,
+
+        // Rights named by the API's Args classes
+        ApplicationError = 3000,
+        Customer_Read = 3010,
+        Customer_Edit = 3020,
+        Customer_Delete = 3030,
+        LICENSING_LICENSE_READ = 3040,
+        LICENSING_LICENSE_WRITE = 3050,
+        MANAGEMENT_CUSTOMER_LICENSE = 3060,
+        MANAGEMENT_CUSTOMER_LICENSE_IVAN = 3070,
+        OPLGEN_DEFINITIONS_READ = 3080,
+        OPLGEN_ENTRIES_WRITE = 3090,
+        OPL_View = 3100,
+        OPL_Edit = 3110,
+        Product_Assign_Release = 3120,
+        View_Releases = 3130,
+        Version_Table_Delete = 3140,
+        Task = 3150,
+        TaskBoard = 3160,
+        TaskBoardAdmin = 3170,
+        WorkingHourRecord = 3180,
+        WorkingHourRecordEdit = 3190,
+        WorkingHourRecordAdmin = 3200,
+        WorkingHours_Read = 3210,
     }
 }

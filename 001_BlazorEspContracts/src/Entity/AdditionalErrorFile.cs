@@ -1,6 +1,5 @@
 using System.CodeDom.Compiler;
 using System.ComponentModel.DataAnnotations;
-using EAS.DataTransfer.Attributes;
 using EspContracts.Model;
 
 namespace BlazorEsp.Contracts.Entity;

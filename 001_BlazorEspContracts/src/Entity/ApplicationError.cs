@@ -2,7 +2,6 @@ using System.CodeDom.Compiler;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Runtime.Serialization;
-using EAS.DataTransfer.Attributes;
 using EspContracts.Model;
 
 namespace BlazorEsp.Contracts.Entity;

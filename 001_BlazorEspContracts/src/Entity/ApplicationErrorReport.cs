@@ -1,6 +1,5 @@
 using System.CodeDom.Compiler;
 using System.ComponentModel.DataAnnotations;
-using EAS.DataTransfer.Attributes;
 
 namespace BlazorEsp.Contracts.Entity;
 /// <inheritdoc />

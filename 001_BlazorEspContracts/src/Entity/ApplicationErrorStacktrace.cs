@@ -5,8 +5,6 @@ using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 using EspContracts.Model;
 using BlazorEsp.Contracts.Attributes;
-using Esp.Shared.Attributes;
-using EspContracts.Attributes;
 
 namespace BlazorEsp.Contracts.Entity {
  [Serializable]

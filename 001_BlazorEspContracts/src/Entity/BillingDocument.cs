@@ -6,14 +6,13 @@ using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Runtime.Serialization;
 using System.Text.Json.Serialization;
-using ZENSANIA.BasicHelpers.Extensions;
+using EAS.BasicHelpers.Extensions;
 using EspContracts.Model;
-using EspContracts.Attributes;
 
 namespace BlazorEsp.Contracts.Entity {
  [Serializable]
  [GeneratedCode("Devart Entity Developer", "")]
- public partial class BillingDocument: IEntityType, Esp.Shared.Attributes.IProductSpecific, EspContracts.Attributes.IRecordStatus {
+ public partial class BillingDocument: IEntityType, IProductSpecific, IRecordStatus {
 
   [NotMapped]
   [DataMember]

@@ -4,22 +4,14 @@ using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 using BlazorEsp.Contracts;
-using BlazorEsp.Contracts.Model;
 using BlazorEsp.Contracts.Entity;
-using BlazorEsp.Contracts.Common;
-using BlazorEsp.Resources.Localization;
-using BlazorEsp.Contracts.Extensions;
 using BlazorEsp.Contracts.Attributes;
-using Esp.Shared.Attributes;
 using EspContracts.Model;
-using ZENSANIA.DataTransfer.DTO.Changelog;
-using EspContracts.Extensions;
-using EspContracts.Attributes;
 
 namespace BlazorEsp.Contracts.Entity {
  [Serializable]
  [GeneratedCode("Devart Entity Developer", "")]
- public partial class BillingHour: IEntityType, Esp.Shared.Attributes.IProductSpecific {
+ public partial class BillingHour: IEntityType, IProductSpecific {
 
   public BillingHour() {
    Type = (BillingHourType)Enum.Parse(typeof(BillingHourType), "10");

@@ -2,7 +2,6 @@ using System;
 using System.CodeDom.Compiler;
 using System.ComponentModel.DataAnnotations;
 using EspContracts.Model;
-using EspContracts.Attributes;
 
 namespace BlazorEsp.Contracts.Entity {
  [Serializable]

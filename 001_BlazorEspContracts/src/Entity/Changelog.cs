@@ -3,14 +3,12 @@ using System.CodeDom.Compiler;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
-using ZENSANIA.DataTransfer.DTO.Changelog;
 using EspContracts.Model;
-using EspContracts.Attributes;
 
 namespace BlazorEsp.Contracts.Entity {
  [Serializable]
  [GeneratedCode("Devart Entity Developer", "")]
- public partial class Changelog: IEntityType, Esp.Shared.Attributes.IProductSpecific {
+ public partial class Changelog: IEntityType, IProductSpecific {
 
   public Changelog() {
   }

@@ -8,15 +8,13 @@ using System.Linq;
 using System.Runtime.Serialization;
 using BlazorEsp.Contracts.Attributes;
 using BlazorEsp.Contracts.Entity;
-using ZENSANIA.DataTransfer.DTO.Changelog;
-using EspContracts.Attributes;
 using EspContracts.Model;
 
 namespace BlazorEsp.Contracts.Entity {
 
  [Serializable]
  [GeneratedCode("Devart Entity Developer", "")]
- public partial class Company: IEntityType, Esp.Shared.Attributes.IElementWithHistory, IRecordStatus  {
+ public partial class Company: IEntityType, IElementWithHistory, IRecordStatus  {
 
   [NotMapped]
   [DataMember]
@@ -108,11 +106,11 @@ namespace BlazorEsp.Contracts.Entity {
   public string SupportName { get; set; }
 
   [NotMapped]
-  [CustomValueName("Business", CustomValueType.Business)]
+  [CustomValueName("Business", CustomValueType.CompanyBranche)]
   public string BusinessName { get; set; }
 
   [NotMapped]
-  [CustomValueName("Category", CustomValueType.Category)]
+  [CustomValueName("Category", CustomValueType.CompanyCategory)]
   public string CategoryName { get; set; }
 
  [DataMember]

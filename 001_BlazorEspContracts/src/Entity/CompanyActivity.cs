@@ -37,7 +37,7 @@ namespace BlazorEsp.Contracts.Entity
         }
 
         [NotMapped]
-        [CustomValueName("Type", CustomValueType.ClCompanyActivityType)]
+        [CustomValueName("Type", CustomValueType.CompanyActivityType)]
         public string TypeName
         {
             get;

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Runtime.Serialization;
-using ZENSANIA.DataTransfer.Attributes;
+using EAS.DataTransfer.Attributes;
 using EspContracts.Model;
 using System.Text.Json.Serialization;
 

@@ -1,7 +1,7 @@
 using System;
 using System.CodeDom.Compiler;
 using System.ComponentModel.DataAnnotations;
-using ZENSANIA.DataTransfer.Enums;
+using EAS.DataTransfer.Enums;
 using EspContracts.Model;
 
 namespace BlazorEsp.Contracts.Entity

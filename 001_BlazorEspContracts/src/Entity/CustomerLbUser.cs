@@ -2,7 +2,7 @@ using System;
 using System.CodeDom.Compiler;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
-using ZENSANIA.DataTransfer.Enums;
+using EAS.DataTransfer.Enums;
 
 namespace BlazorEsp.Contracts.Entity
 {

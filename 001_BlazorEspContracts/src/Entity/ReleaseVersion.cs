@@ -1,4 +1,3 @@
-using ZENSANIA.PersistentObjects;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
@@ -9,7 +8,7 @@ using EspContracts.Model;
 using System.Security;
 using System.Runtime.InteropServices;
 using System.ComponentModel.DataAnnotations.Schema;
-using ZENSANIA.DataTransfer.DTO.Releaser;
+using EAS.DataTransfer.DTO.Releaser;
 
 namespace BlazorEsp.Contracts.Entity
 {

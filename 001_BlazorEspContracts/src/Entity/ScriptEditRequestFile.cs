@@ -1,4 +1,3 @@
-using ZENSANIA.PersistentObjects;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;

@@ -1,4 +1,3 @@
-using ZENSANIA.PersistentObjects;
 using System;
 using System.ComponentModel.DataAnnotations;
 using System.Text.Json;

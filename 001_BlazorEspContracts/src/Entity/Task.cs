@@ -1,6 +1,5 @@
 using System.Text.Json.Serialization;
-using ZENSANIA.DataTransfer.Attributes;
-using ZENSANIA.PersistentObjects;
+using EAS.DataTransfer.Attributes;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
@@ -61,7 +60,7 @@ namespace BlazorEsp.Contracts.Entity
 
 		public string GetStatusIcon(BlazorEsp.Contracts.Models.Helpers.CustomValueCache cache)
 		{
-			var customValue = cache?.GetCustomValue(CustomValueType.TaskStatus, Status);
+			var customValue = cache?.GetCustomValue(CustomValueType.Status, Status);
 			if (customValue == null)
 			{
 				return string.Empty;

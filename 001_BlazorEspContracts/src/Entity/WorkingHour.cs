@@ -109,7 +109,7 @@ namespace BlazorEsp.Contracts.Entity {
         public virtual User Modifier { get; set; }
         public virtual User User { get; set; }
         private void OnCreated() {
-            Type = WorkingHourType.Work;
+            Type = WorkingHourType.WorkingHours;
             StartTime = System.DateTime.Now - TimeSpan.FromHours(1);
             EndTime = System.DateTime.Now;
         }

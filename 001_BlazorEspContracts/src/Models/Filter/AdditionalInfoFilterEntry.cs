@@ -1,6 +1,5 @@
 using EAS.DataTransfer.Attributes;
 using EspContracts.Model;
-using EspContracts.Resources;
 using System.Runtime.Serialization;
 using System.Text.Json.Serialization;
 

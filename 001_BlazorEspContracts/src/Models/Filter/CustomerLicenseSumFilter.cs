@@ -1,4 +1,3 @@
-using EAS.DataTransfer.Attributes;
 using EAS.DataTransfer.DTO.License;
 using EAS.DataTransfer.Interface;
 namespace BlazorEsp.Contracts.Models.Filter;

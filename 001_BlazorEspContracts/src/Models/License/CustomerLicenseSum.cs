@@ -75,6 +75,6 @@ public class CustomerLicenseSum
     /// Typ der Lizenzen, für die der Zusammenfassungseintrag gilt.
     /// </summary>
     [DataMember(Order = 30)]
-    public ZENSANIA.DataTransfer.DTO.License.LicenseType Type { get; set; }
+    public EAS.DataTransfer.DTO.License.LicenseType Type { get; set; }
 
 }

@@ -1,9 +1,7 @@
 using BlazorEsp.Contracts.Api;
 using BlazorEsp.Contracts.Entity;
-using ZENSANIA.DataTransfer.DTO.DynamicQuery;
 using System;
 using System.ComponentModel.DataAnnotations;
-using ZENSANIA.DataTransfer.Interface;
 using BlazorEsp.Contracts.Attributes;
 
 namespace BlazorEsp.Contracts.Models.Parameters.Account;

@@ -1,7 +1,7 @@
 using BlazorEsp.Contracts.Api;
 using BlazorEsp.Contracts.Entity;
-using ZENSANIA.DataTransfer.DTO.DynamicQuery;
-using ZENSANIA.DataTransfer.Interface;
+using EAS.DataTransfer.DTO.DynamicQuery;
+using EAS.DataTransfer.Interface;
 using System;
 using System.ComponentModel.DataAnnotations;
 

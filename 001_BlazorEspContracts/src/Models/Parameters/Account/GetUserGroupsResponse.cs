@@ -1,7 +1,6 @@
 using BlazorEsp.Contracts.Api;
 using System.Collections.Generic;
 using BlazorEsp.Contracts.Entity;
-using EspContracts.Controllers.Context;
 
 namespace BlazorEsp.Contracts.Models.Parameters.Account;
 

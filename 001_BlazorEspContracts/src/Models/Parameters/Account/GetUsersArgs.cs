@@ -1,7 +1,7 @@
 using BlazorEsp.Contracts.Api;
 
-using ZENSANIA.DataTransfer.Interface;
-using ZENSANIA.DataTransfer.DTO.DynamicQuery;
+using EAS.DataTransfer.Interface;
+using EAS.DataTransfer.DTO.DynamicQuery;
 
 using BlazorEsp.Contracts.Attributes;
 using BlazorEsp.Contracts.Entity;

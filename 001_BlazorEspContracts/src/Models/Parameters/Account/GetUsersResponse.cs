@@ -1,8 +1,8 @@
 using BlazorEsp.Contracts.Api;
 using System.Collections.Generic;
 
-using ZENSANIA.DataTransfer.DTO.DynamicQuery;
-using ZENSANIA.DataTransfer.Interface;
+using EAS.DataTransfer.DTO.DynamicQuery;
+using EAS.DataTransfer.Interface;
 
 using BlazorEsp.Contracts.Entity;
 

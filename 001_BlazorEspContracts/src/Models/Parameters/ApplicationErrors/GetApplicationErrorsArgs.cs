@@ -2,8 +2,7 @@ using BlazorEsp.Contracts.Api;
 using BlazorEsp.Contracts.Attributes;
 using BlazorEsp.Contracts.Entity;
 using EspContracts.Model;
-using ZENSANIA.DataTransfer.Interface;
-using ZENSANIA.DataTransfer.DTO.DynamicQuery;
+using EAS.DataTransfer.DTO.DynamicQuery;
 using BlazorEsp.Contracts.Models.Filter;
 
 using System;

@@ -1,8 +1,8 @@
 using BlazorEsp.Contracts.Api;
 using System.Collections.Generic;
 using BlazorEsp.Contracts.Entity;
-using ZENSANIA.DataTransfer.DTO.DynamicQuery;
-using ZENSANIA.DataTransfer.Interface;
+using EAS.DataTransfer.DTO.DynamicQuery;
+using EAS.DataTransfer.Interface;
 
 namespace BlazorEsp.Contracts.Models.Parameters.ApplicationErrors;
 

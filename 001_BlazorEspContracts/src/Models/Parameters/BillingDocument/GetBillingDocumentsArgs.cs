@@ -1,7 +1,5 @@
 using BlazorEsp.Contracts.Api;
 
-using ZENSANIA.DataTransfer.Interface;
-using ZENSANIA.DataTransfer.DTO.DynamicQuery;
 
 using BlazorEsp.Contracts.Entity;
 using BlazorEsp.Contracts.Models.Filter;
@@ -18,7 +16,7 @@ public class GetBillingDocumentsArgs : IApiParameter
     /// </summary>
     public AdditionalConntent[] Include { get; set; }
     public Guid ProductID { get; set; }
-    public ZENSANIA.DataTransfer.DTO.DynamicQuery.QuerySettings QuerySettings { get; set; }
+    public EAS.DataTransfer.DTO.DynamicQuery.QuerySettings QuerySettings { get; set; }
 
     /// <summary>
     /// The numeric values go over the wire, so existing numbers must never be renumbered.

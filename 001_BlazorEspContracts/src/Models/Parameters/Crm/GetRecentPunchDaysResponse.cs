@@ -1,5 +1,4 @@
 using BlazorEsp.Contracts.Api;
-using BlazorEsp.Contracts.Models.Dto;
 using System.Collections.Generic;
 
 namespace BlazorEsp.Contracts.Models.Parameters.Crm;

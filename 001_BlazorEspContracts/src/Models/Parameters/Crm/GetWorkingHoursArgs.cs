@@ -2,8 +2,8 @@ using BlazorEsp.Contracts.Api;
 using BlazorEsp.Contracts.Attributes;
 using BlazorEsp.Contracts.Entity;
 using BlazorEsp.Contracts.Models.Filter;
-using ZENSANIA.DataTransfer.Interface;
-using ZENSANIA.DataTransfer.DTO.DynamicQuery;
+using EAS.DataTransfer.Interface;
+using EAS.DataTransfer.DTO.DynamicQuery;
 using EspContracts.Model;
 
 using System;

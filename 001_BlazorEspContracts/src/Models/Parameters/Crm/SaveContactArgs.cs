@@ -2,7 +2,6 @@ using BlazorEsp.Contracts.Api;
 using BlazorEsp.Contracts.Attributes;
 using BlazorEsp.Contracts.Entity;
 using BlazorEsp.Contracts.Models.Enums;
-using EAS.DataTransfer.DTO.DynamicQuery;
 
 namespace BlazorEsp.Contracts.Models.Parameters.Crm;
 

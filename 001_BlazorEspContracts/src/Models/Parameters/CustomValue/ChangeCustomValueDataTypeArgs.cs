@@ -1,5 +1,4 @@
 using BlazorEsp.Contracts.Api;
-using BlazorEsp.Contracts.Models.Parameters.Configuration;
 
 namespace BlazorEsp.Contracts.Models.Parameters.CustomValue;
 

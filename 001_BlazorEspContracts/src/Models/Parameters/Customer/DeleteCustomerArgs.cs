@@ -1,6 +1,5 @@
 using BlazorEsp.Contracts.Api;
 using BlazorEsp.Contracts.Attributes;
-using BlazorEsp.Contracts.Models.Parameters.License;
 using System;
 
 namespace BlazorEsp.Contracts.Models.Parameters.Customer;

@@ -1,8 +1,5 @@
 using BlazorEsp.Contracts.Api;
 using BlazorEsp.Contracts.Attributes;
-using BlazorEsp.Contracts.Models.Dto;
-using BlazorEsp.Contracts.Models.Parameters.CustomerInstaller;
-using BlazorEsp.Contracts.Models.Parameters.License;
 using System;
 using System.ComponentModel.DataAnnotations;
 

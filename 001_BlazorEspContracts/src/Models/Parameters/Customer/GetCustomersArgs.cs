@@ -1,13 +1,7 @@
 using BlazorEsp.Contracts.Api;
 using BlazorEsp.Contracts.Attributes;
 using BlazorEsp.Contracts.Entity;
-using BlazorEsp.Contracts.Models.Domain;
-using BlazorEsp.Contracts.Models.Dto;
-using BlazorEsp.Contracts.Models.Dto.ActiveDirectoryUser;
 using BlazorEsp.Contracts.Models.Filter;
-using BlazorEsp.Contracts.Models.Parameters.Configuration;
-using BlazorEsp.Contracts.Models.Parameters.License;
-using BlazorEsp.Contracts.Models.Parameters.User;
 using EAS.DataTransfer.DTO.DynamicQuery;
 using EAS.DataTransfer.Interface;
 using System;

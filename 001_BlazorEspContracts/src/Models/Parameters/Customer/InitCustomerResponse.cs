@@ -1,6 +1,4 @@
 using BlazorEsp.Contracts.Api;
-using BlazorEsp.Contracts.Models.Dto;
-using BlazorEsp.Contracts.Models.Parameters.License;
 
 namespace BlazorEsp.Contracts.Models.Parameters.Customer;
 

@@ -1,7 +1,6 @@
 using BlazorEsp.Contracts.Api;
 using BlazorEsp.Contracts.Attributes;
 using BlazorEsp.Contracts.Models.Enums;
-using BlazorEsp.Contracts.Models.Parameters.License;
 using System;
 
 namespace BlazorEsp.Contracts.Models.Parameters.Customer;

@@ -1,8 +1,4 @@
 using BlazorEsp.Contracts.Api;
-using BlazorEsp.Contracts.Models.Dto;
-using BlazorEsp.Contracts.Models.Dto.ActiveDirectoryUser;
-using BlazorEsp.Contracts.Models.Parameters.License;
-using BlazorEsp.Contracts.Models.Parameters.User;
 using System;
 
 namespace BlazorEsp.Contracts.Models.Parameters.Customer;

@@ -1,6 +1,5 @@
 using BlazorEsp.Contracts.Api;
 using BlazorEsp.Contracts.Entity;
-using Esp.Shared.Model;
 
 namespace BlazorEsp.Contracts.Models.Parameters.Releases;
 

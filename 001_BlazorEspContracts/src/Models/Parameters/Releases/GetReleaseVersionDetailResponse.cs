@@ -8,7 +8,7 @@ namespace BlazorEsp.Contracts.Models.Parameters.Releases;
 /// </summary>
 public class GetReleaseVersionDetailResponse : IApiResponse
 {
-    public List<Customer> AvailableCustomers { get; set; }
+    public List<Entity.Customer> AvailableCustomers { get; set; }
     public List<ReleaseVersionHistory> History { get; set; }
     /// <summary>
     /// Reports whether the current user is among the testers.
@@ -17,7 +17,7 @@ public class GetReleaseVersionDetailResponse : IApiResponse
     public List<ApplicationError> MissingErrors { get; set; }
     public List<Entity.Task> MissingTasks { get; set; }
     public Entity.Product Product { get; set; }
-    public List<Customer> ReleasedCustomers { get; set; }
+    public List<Entity.Customer> ReleasedCustomers { get; set; }
     public List<ReleaseResponsiblePerson> ReleaseResponsiblePersons { get; set; }
     public List<ReleaseVersionChecked> Tests { get; set; }
     public ReleaseVersion Version { get; set; }

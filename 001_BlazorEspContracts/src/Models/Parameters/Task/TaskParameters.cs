@@ -178,9 +178,9 @@ namespace BlazorEsp.Contracts.Models.Parameters.Task
 
     public class SaveTaskDescriptionResponse : IApiResponse
     {
-        public File DescriptionFile { get; set; }
+        public Entity.File DescriptionFile { get; set; }
 
-        public SaveTaskDescriptionResponse(File descriptionFile)
+        public SaveTaskDescriptionResponse(Entity.File descriptionFile)
         {
             this.DescriptionFile = descriptionFile;
         }
@@ -212,7 +212,7 @@ namespace BlazorEsp.Contracts.Models.Parameters.Task
         /// <value>
         /// The new status.
         /// </value>
-        public CustomValue NewStatus { get; set; }
+        public Entity.CustomValue NewStatus { get; set; }
 
         /// <summary>
         /// When this is set (by the UI), the status change count the tasks worked time.

@@ -1,0 +1,6 @@
+namespace EAS.DataTransfer.DTO.LB
+{
+    public class LocalizationExport
+    {
+    }
+}

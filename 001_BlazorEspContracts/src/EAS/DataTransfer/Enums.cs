@@ -1,0 +1,14 @@
+namespace EAS.DataTransfer.Enums
+{
+    public enum ConfigUpdateMode
+    {
+    }
+
+    public enum LbUserType
+    {
+    }
+
+    public enum LoginTableIntegrityCheckResult
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace BlazorEsp.Contracts.Entity
+{
+    /// <summary>
+    /// Marks a persisted entity class.
+    /// </summary>
+    public interface IEntityType
+    {
+    }
+}

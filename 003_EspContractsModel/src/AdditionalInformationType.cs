@@ -1,0 +1,7 @@
+namespace EspContracts.Model
+{
+    public enum AdditionalInformationType
+    {
+        CompanyType,
+    }
+}

@@ -1,0 +1,7 @@
+namespace EspContracts.Model
+{
+    public enum CompanyActivityStatus
+    {
+        Open,
+    }
+}

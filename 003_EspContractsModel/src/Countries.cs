@@ -1,0 +1,6 @@
+namespace EspContracts.Model
+{
+    public enum Countries
+    {
+    }
+}
