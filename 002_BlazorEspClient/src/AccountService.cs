@@ -61,6 +61,18 @@ public class AccountService : IAccountService
         return result!;
     }
 
+    public async Task<Result<LogoutResponse>> LogoutAsync(LogoutArgs args)
+    {
+        return await _client.PostToApi<LogoutResponse, LogoutArgs>($"{_client.ApiUrl}account/logout", args);
+    }
+
+    public Result<LogoutResponse> Logout(LogoutArgs args)
+    {
+        Result<LogoutResponse>? result = null;
+        Task.Run(async () => { result = await LogoutAsync(args); }).Wait();
+        return result!;
+    }
+
     public async Task<Result<AddUserToUserGroupResponse>> AddUserToUserGroupAsync(AddUserToUserGroupArgs args)
     {
         return await _client.PostToApi<AddUserToUserGroupResponse, AddUserToUserGroupArgs>($"{_client.ApiUrl}account/addusertousergroup", args);

@@ -1,7 +1,7 @@
 using BlazorEsp.Contracts.Api;
 using BlazorEsp.Contracts.Models.Parameters;
 using BlazorEsp.Contracts.Serializer;
-using ZENSANIA.DataTransfer.DTO.Common;
+using EAS.DataTransfer.DTO.Common;
 using MessagePack;
 using System;
 using System.Net;
@@ -20,6 +20,7 @@ public class ApiClient
 {
     private readonly IClientEventManager _eventManager;
     private readonly HttpClient _httpClient;
+    internal HttpClient HttpClient => _httpClient;
     private readonly ClientSettings _settings;
 
     public ApiClient(HttpClient httpClient, IClientEventManager eventManager, ClientSettings settings)
@@ -39,7 +40,7 @@ public class ApiClient
         PropertyNameCaseInsensitive = true
     };
 
-    private async Task AddJwtHeader(HttpRequestMessage request)
+    internal async Task AddJwtHeader(HttpRequestMessage request)
     {
         // A null event manager means requests go out without an Authorization header, and a null
         // token does the same.
@@ -145,6 +146,14 @@ public class ApiClient
     public CustomerService CustomerService { get; internal set; }
     public CrmService CrmService { get; internal set; }
     public AccountService AccountService { get; internal set; }
+    public ApplicationErrorsService ApplicationErrorsService { get; internal set; }
+    public BillingDocumentService BillingDocumentService { get; internal set; }
+    public LicensingService LicensingService { get; internal set; }
+    public ManagementService ManagementService { get; internal set; }
+    public OplService OplService { get; internal set; }
+    public ProductService ProductService { get; internal set; }
+    public StatisticsService StatisticsService { get; internal set; }
+    public UploadService UploadService { get; internal set; }
 
     private void CreateApiRoutes()
     {
@@ -158,5 +167,13 @@ public class ApiClient
         CustomerService = new CustomerService(this);
         CrmService = new CrmService(this);
         AccountService = new AccountService(this);
+        ApplicationErrorsService = new ApplicationErrorsService(this);
+        BillingDocumentService = new BillingDocumentService(this);
+        LicensingService = new LicensingService(this);
+        ManagementService = new ManagementService(this);
+        OplService = new OplService(this);
+        ProductService = new ProductService(this);
+        StatisticsService = new StatisticsService(this);
+        UploadService = new UploadService(this);
     }
 }

@@ -3,7 +3,7 @@ using System.Net.Http;
 using System.Threading.Tasks;
 using BlazorEsp.Contracts.Api;
 using BlazorEsp.Contracts.Models.Parameters.Customer;
-using ZENSANIA.DataTransfer.DTO.Common;
+using EAS.DataTransfer.DTO.Common;
 using MessagePack;
 
 namespace BlazorEsp.Client
@@ -32,6 +32,66 @@ namespace BlazorEsp.Client
             // Blocks the caller until the thread-pool task ends; errors arrive wrapped in an
             // AggregateException.
             Task.Run(async () => result = await GetCustomersAsync(args)).Wait();
+            return result;
+        }
+
+        public async Task<Result<GetCustomerResponse>> GetCustomerAsync(GetCustomerArgs args)
+        {
+            return await _client.PostToApi<GetCustomerResponse, GetCustomerArgs>(_client.ApiUrl + "customer/getcustomer", args);
+        }
+
+        public Result<GetCustomerResponse> GetCustomer(GetCustomerArgs args)
+        {
+            Result<GetCustomerResponse> result = null;
+            Task.Run(async () => result = await GetCustomerAsync(args)).Wait();
+            return result;
+        }
+
+        public async Task<Result<InitCustomerResponse>> InitCustomerAsync(InitCustomerArgs args)
+        {
+            return await _client.PostToApi<InitCustomerResponse, InitCustomerArgs>(_client.ApiUrl + "customer/initcustomer", args);
+        }
+
+        public Result<InitCustomerResponse> InitCustomer(InitCustomerArgs args)
+        {
+            Result<InitCustomerResponse> result = null;
+            Task.Run(async () => result = await InitCustomerAsync(args)).Wait();
+            return result;
+        }
+
+        public async Task<Result<SetCurrentVersionForCustomerResponse>> SetCurrentVersionForCustomerAsync(SetCurrentVersionForCustomerArgs args)
+        {
+            return await _client.PostToApi<SetCurrentVersionForCustomerResponse, SetCurrentVersionForCustomerArgs>(_client.ApiUrl + "customer/setcurrentversionforcustomer", args);
+        }
+
+        public Result<SetCurrentVersionForCustomerResponse> SetCurrentVersionForCustomer(SetCurrentVersionForCustomerArgs args)
+        {
+            Result<SetCurrentVersionForCustomerResponse> result = null;
+            Task.Run(async () => result = await SetCurrentVersionForCustomerAsync(args)).Wait();
+            return result;
+        }
+
+        public async Task<Result<SaveCustomerResponse>> SaveCustomerAsync(SaveCustomerArgs args)
+        {
+            return await _client.PostToApi<SaveCustomerResponse, SaveCustomerArgs>(_client.ApiUrl + "customer/savecustomer", args);
+        }
+
+        public Result<SaveCustomerResponse> SaveCustomer(SaveCustomerArgs args)
+        {
+            Result<SaveCustomerResponse> result = null;
+            Task.Run(async () => result = await SaveCustomerAsync(args)).Wait();
+            return result;
+        }
+
+        public async Task<Result<DeleteCustomerResponse>> DeleteCustomerAsync(DeleteCustomerArgs args)
+        {
+            return await _client.PostToApi<DeleteCustomerResponse, DeleteCustomerArgs>(_client.ApiUrl + "customer/deletecustomer", args);
+        }
+
+        public Result<DeleteCustomerResponse> DeleteCustomer(DeleteCustomerArgs args)
+        {
+            Result<DeleteCustomerResponse> result = null;
+            Task.Run(async () => result = await DeleteCustomerAsync(args)).Wait();
             return result;
         }
     }

@@ -3,7 +3,7 @@ using System.Net.Http;
 using System.Threading.Tasks;
 using BlazorEsp.Contracts.Api;
 using BlazorEsp.Contracts.Models.Parameters.Demo;
-using ZENSANIA.DataTransfer.DTO.Common;
+using EAS.DataTransfer.DTO.Common;
 using MessagePack;
 
 namespace BlazorEsp.Client

@@ -1,6 +1,6 @@
 using BlazorEsp.Client;
 using BlazorEsp.Contracts.Api;
-using ZENSANIA.DataTransfer.DTO.Common;
+using EAS.DataTransfer.DTO.Common;
 using System.Threading.Tasks;
 using BlazorEsp.Contracts.Models.Parameters.ErrorReports;
 
@@ -20,7 +20,7 @@ public class ErrorReportsService : IErrorReportsService
     public async Task<Result<UploadErrorReportFromPeldetecResponse>> UploadErrorReportFromPeldetecAsync(UploadErrorReportFromPeldetecArgs args)
     {
         // Routes are fixed lower-case strings and must match the server paths exactly.
-        return await _client.PostToApi<UploadErrorReportFromPeldetecResponse, UploadErrorReportFromPeldetecArgs>(_client.ApiUrl + "errorreports/uploaderrorreportfromleegoo", args);
+        return await _client.PostToApi<UploadErrorReportFromPeldetecResponse, UploadErrorReportFromPeldetecArgs>(_client.ApiUrl + "errorreports/uploaderrorreportfrompeldetec", args);
     }
     
     public Result<UploadErrorReportFromPeldetecResponse> UploadErrorReportFromPeldetec(UploadErrorReportFromPeldetecArgs args)

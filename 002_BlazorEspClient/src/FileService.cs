@@ -1,6 +1,6 @@
 using BlazorEsp.Client;
 using BlazorEsp.Contracts.Api;
-using ZENSANIA.DataTransfer.DTO.Common;
+using EAS.DataTransfer.DTO.Common;
 using System.Threading.Tasks;
 using BlazorEsp.Contracts.Models.Parameters.File;
 
@@ -55,6 +55,18 @@ public class FileService : IFileService
         // The blocking wrappers all use Task.Run so the wait does not capture the caller's
         // synchronization context.
         Task.Run(async () => result = await GetCompanyFilesAsync(args)).Wait();
+    
+        return result;
+    }
+    public async Task<Result<DeleteCompanyFileResponse>> DeleteCompanyFileAsync(DeleteCompanyFileArgs args)
+    {
+        return await _client.PostToApi<DeleteCompanyFileResponse, DeleteCompanyFileArgs>(_client.ApiUrl + "file/deletecompanyfile", args);
+    }
+    
+    public Result<DeleteCompanyFileResponse> DeleteCompanyFile(DeleteCompanyFileArgs args)
+    {
+        Result<DeleteCompanyFileResponse> result = null;
+        Task.Run(async () => result = await DeleteCompanyFileAsync(args)).Wait();
     
         return result;
     }

@@ -1,6 +1,6 @@
 using BlazorEsp.Client;
 using BlazorEsp.Contracts.Api;
-using ZENSANIA.DataTransfer.DTO.Common;
+using EAS.DataTransfer.DTO.Common;
 using System.Threading.Tasks;
 using BlazorEsp.Contracts.Models.Parameters.History;
 

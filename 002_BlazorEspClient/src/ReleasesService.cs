@@ -1,6 +1,6 @@
 using BlazorEsp.Client;
 using BlazorEsp.Contracts.Api;
-using ZENSANIA.DataTransfer.DTO.Common;
+using EAS.DataTransfer.DTO.Common;
 using System.Threading.Tasks;
 using BlazorEsp.Contracts.Models.Parameters.Releases;
 
@@ -70,6 +70,186 @@ public class ReleasesService : IReleasesService
     {
         Result<GetLanguageTableResponse> result = null;
         Task.Run(async () => result = await GetLanguageTableAsync(args)).Wait();
+    
+        return result;
+    }
+    public async Task<Result<GetReleaseVersionsResponse>> GetReleaseVersionsAsync(GetReleaseVersionsArgs args)
+    {
+        return await _client.PostToApi<GetReleaseVersionsResponse, GetReleaseVersionsArgs>(_client.ApiUrl + "releases/getreleaseversions", args);
+    }
+    
+    public Result<GetReleaseVersionsResponse> GetReleaseVersions(GetReleaseVersionsArgs args)
+    {
+        Result<GetReleaseVersionsResponse> result = null;
+        Task.Run(async () => result = await GetReleaseVersionsAsync(args)).Wait();
+    
+        return result;
+    }
+    public async Task<Result<GetReleaseConfigurationsResponse>> GetReleaseConfigurationsAsync(GetReleaseConfigurationsArgs args)
+    {
+        return await _client.PostToApi<GetReleaseConfigurationsResponse, GetReleaseConfigurationsArgs>(_client.ApiUrl + "releases/getreleaseconfigurations", args);
+    }
+    
+    public Result<GetReleaseConfigurationsResponse> GetReleaseConfigurations(GetReleaseConfigurationsArgs args)
+    {
+        Result<GetReleaseConfigurationsResponse> result = null;
+        Task.Run(async () => result = await GetReleaseConfigurationsAsync(args)).Wait();
+    
+        return result;
+    }
+    public async Task<Result<SetReleaseConfigurationsForCustomerResponse>> SetReleaseConfigurationsForCustomerAsync(SetReleaseConfigurationsForCustomerArgs args)
+    {
+        return await _client.PostToApi<SetReleaseConfigurationsForCustomerResponse, SetReleaseConfigurationsForCustomerArgs>(_client.ApiUrl + "releases/setreleaseconfigurationsforcustomer", args);
+    }
+    
+    public Result<SetReleaseConfigurationsForCustomerResponse> SetReleaseConfigurationsForCustomer(SetReleaseConfigurationsForCustomerArgs args)
+    {
+        Result<SetReleaseConfigurationsForCustomerResponse> result = null;
+        Task.Run(async () => result = await SetReleaseConfigurationsForCustomerAsync(args)).Wait();
+    
+        return result;
+    }
+    public async Task<Result<GetReleaseVersionResponse>> GetReleaseVersionAsync(GetReleaseVersionArgs args)
+    {
+        return await _client.PostToApi<GetReleaseVersionResponse, GetReleaseVersionArgs>(_client.ApiUrl + "releases/getreleaseversion", args);
+    }
+    
+    public Result<GetReleaseVersionResponse> GetReleaseVersion(GetReleaseVersionArgs args)
+    {
+        Result<GetReleaseVersionResponse> result = null;
+        Task.Run(async () => result = await GetReleaseVersionAsync(args)).Wait();
+    
+        return result;
+    }
+    public async Task<Result<GetAdditionalContentForG3SetupResponse>> GetAdditionalContentForG3SetupAsync(GetAdditionalContentForG3SetupArgs args)
+    {
+        return await _client.PostToApi<GetAdditionalContentForG3SetupResponse, GetAdditionalContentForG3SetupArgs>(_client.ApiUrl + "releases/getadditionalcontentforg3setup", args);
+    }
+    
+    public Result<GetAdditionalContentForG3SetupResponse> GetAdditionalContentForG3Setup(GetAdditionalContentForG3SetupArgs args)
+    {
+        Result<GetAdditionalContentForG3SetupResponse> result = null;
+        Task.Run(async () => result = await GetAdditionalContentForG3SetupAsync(args)).Wait();
+    
+        return result;
+    }
+    public async Task<Result<GetComparableReleasesResponse>> GetComparableReleasesAsync(GetComparableReleasesArgs args)
+    {
+        return await _client.PostToApi<GetComparableReleasesResponse, GetComparableReleasesArgs>(_client.ApiUrl + "releases/getcomparablereleases", args);
+    }
+    
+    public Result<GetComparableReleasesResponse> GetComparableReleases(GetComparableReleasesArgs args)
+    {
+        Result<GetComparableReleasesResponse> result = null;
+        Task.Run(async () => result = await GetComparableReleasesAsync(args)).Wait();
+    
+        return result;
+    }
+    public async Task<Result<CompareReleaseFilesResponse>> CompareReleaseFilesAsync(CompareReleaseFilesArgs args)
+    {
+        return await _client.PostToApi<CompareReleaseFilesResponse, CompareReleaseFilesArgs>(_client.ApiUrl + "releases/comparereleasefiles", args);
+    }
+    
+    public Result<CompareReleaseFilesResponse> CompareReleaseFiles(CompareReleaseFilesArgs args)
+    {
+        Result<CompareReleaseFilesResponse> result = null;
+        Task.Run(async () => result = await CompareReleaseFilesAsync(args)).Wait();
+    
+        return result;
+    }
+    public async Task<Result<CreateDownloadRequestResponse>> CreateDownloadRequestAsync(CreateDownloadRequestArgs args)
+    {
+        return await _client.PostToApi<CreateDownloadRequestResponse, CreateDownloadRequestArgs>(_client.ApiUrl + "releases/createdownloadrequest", args);
+    }
+    
+    public Result<CreateDownloadRequestResponse> CreateDownloadRequest(CreateDownloadRequestArgs args)
+    {
+        Result<CreateDownloadRequestResponse> result = null;
+        Task.Run(async () => result = await CreateDownloadRequestAsync(args)).Wait();
+    
+        return result;
+    }
+    public async Task<Result<GetReleaseVersionDetailResponse>> GetReleaseVersionDetailAsync(GetReleaseVersionDetailArgs args)
+    {
+        return await _client.PostToApi<GetReleaseVersionDetailResponse, GetReleaseVersionDetailArgs>(_client.ApiUrl + "releases/getreleaseversiondetail", args);
+    }
+    
+    public Result<GetReleaseVersionDetailResponse> GetReleaseVersionDetail(GetReleaseVersionDetailArgs args)
+    {
+        Result<GetReleaseVersionDetailResponse> result = null;
+        Task.Run(async () => result = await GetReleaseVersionDetailAsync(args)).Wait();
+    
+        return result;
+    }
+    public async Task<Result<SetVersionTestedResponse>> SetVersionTestedAsync(SetVersionTestedArgs args)
+    {
+        return await _client.PostToApi<SetVersionTestedResponse, SetVersionTestedArgs>(_client.ApiUrl + "releases/setversiontested", args);
+    }
+    
+    public Result<SetVersionTestedResponse> SetVersionTested(SetVersionTestedArgs args)
+    {
+        Result<SetVersionTestedResponse> result = null;
+        Task.Run(async () => result = await SetVersionTestedAsync(args)).Wait();
+    
+        return result;
+    }
+    public async Task<Result<SaveCustomersForVersionResponse>> SaveCustomersForVersionAsync(SaveCustomersForVersionArgs args)
+    {
+        return await _client.PostToApi<SaveCustomersForVersionResponse, SaveCustomersForVersionArgs>(_client.ApiUrl + "releases/savecustomersforversion", args);
+    }
+    
+    public Result<SaveCustomersForVersionResponse> SaveCustomersForVersion(SaveCustomersForVersionArgs args)
+    {
+        Result<SaveCustomersForVersionResponse> result = null;
+        Task.Run(async () => result = await SaveCustomersForVersionAsync(args)).Wait();
+    
+        return result;
+    }
+    public async Task<Result<SaveReleaseVersionDescriptionResponse>> SaveReleaseVersionDescriptionAsync(SaveReleaseVersionDescriptionArgs args)
+    {
+        return await _client.PostToApi<SaveReleaseVersionDescriptionResponse, SaveReleaseVersionDescriptionArgs>(_client.ApiUrl + "releases/savereleaseversiondescription", args);
+    }
+    
+    public Result<SaveReleaseVersionDescriptionResponse> SaveReleaseVersionDescription(SaveReleaseVersionDescriptionArgs args)
+    {
+        Result<SaveReleaseVersionDescriptionResponse> result = null;
+        Task.Run(async () => result = await SaveReleaseVersionDescriptionAsync(args)).Wait();
+    
+        return result;
+    }
+    public async Task<Result<AddReleaseCommentResponse>> AddReleaseCommentAsync(AddReleaseCommentArgs args)
+    {
+        return await _client.PostToApi<AddReleaseCommentResponse, AddReleaseCommentArgs>(_client.ApiUrl + "releases/addreleasecomment", args);
+    }
+    
+    public Result<AddReleaseCommentResponse> AddReleaseComment(AddReleaseCommentArgs args)
+    {
+        Result<AddReleaseCommentResponse> result = null;
+        Task.Run(async () => result = await AddReleaseCommentAsync(args)).Wait();
+    
+        return result;
+    }
+    public async Task<Result<GetReleaseVersionHistoryResponse>> GetReleaseVersionHistoryAsync(GetReleaseVersionHistoryArgs args)
+    {
+        return await _client.PostToApi<GetReleaseVersionHistoryResponse, GetReleaseVersionHistoryArgs>(_client.ApiUrl + "releases/getreleaseversionhistory", args);
+    }
+    
+    public Result<GetReleaseVersionHistoryResponse> GetReleaseVersionHistory(GetReleaseVersionHistoryArgs args)
+    {
+        Result<GetReleaseVersionHistoryResponse> result = null;
+        Task.Run(async () => result = await GetReleaseVersionHistoryAsync(args)).Wait();
+    
+        return result;
+    }
+    public async Task<Result<DeleteReleaseVersionResponse>> DeleteReleaseVersionAsync(DeleteReleaseVersionArgs args)
+    {
+        return await _client.PostToApi<DeleteReleaseVersionResponse, DeleteReleaseVersionArgs>(_client.ApiUrl + "releases/deletereleaseversion", args);
+    }
+    
+    public Result<DeleteReleaseVersionResponse> DeleteReleaseVersion(DeleteReleaseVersionArgs args)
+    {
+        Result<DeleteReleaseVersionResponse> result = null;
+        Task.Run(async () => result = await DeleteReleaseVersionAsync(args)).Wait();
     
         return result;
     }

@@ -1,6 +1,6 @@
 using BlazorEsp.Contracts.Api;
 using BlazorEsp.Contracts.Models.Parameters.Statistics;
-using ZENSANIA.DataTransfer.DTO.Common;
+using EAS.DataTransfer.DTO.Common;
 using System;
 using System.Net.Http;
 using System.Net.Http.Json;
