@@ -1,82 +1,47 @@
 namespace EspContracts.Model
 {
     /// <summary>
-    /// Groups a notification member under a section.
+    /// An attribute on an enum member that carries one value.
     /// </summary>
     [AttributeUsage(AttributeTargets.Field)]
-    public class SectionAttribute : Attribute, IEspCustomAttribute<EventTypeSection>
+    public abstract class EspValueAttribute<T> : Attribute, IEspCustomAttribute<T>
     {
-        public EventTypeSection Value { get; }
+        public T Value { get; }
 
-        public SectionAttribute(EventTypeSection section)
+        protected EspValueAttribute(T value)
         {
-            Value = section;
+            Value = value;
         }
     }
 
     /// <summary>
+    /// Groups a notification member under a section.
+    /// </summary>
+    public class SectionAttribute(EventTypeSection section) : EspValueAttribute<EventTypeSection>(section);
+
+    /// <summary>
     /// Lists the claims a notification member requires.
     /// </summary>
-    [AttributeUsage(AttributeTargets.Field)]
-    public class RequiresClaimAttribute : Attribute, IEspCustomAttribute<UserClaim[]>
-    {
-        public UserClaim[] Value { get; }
+    public class RequiresClaimAttribute(params UserClaim[] claims) : EspValueAttribute<UserClaim[]>(claims);
 
-        public RequiresClaimAttribute(params UserClaim[] claims)
-        {
-            Value = claims;
-        }
-    }
+    public class CssClassAttribute(string cssClass) : EspValueAttribute<string>(cssClass);
+
+    public class CssIconAttribute(string cssIcon) : EspValueAttribute<string>(cssIcon);
+
+    /// <summary>
+    /// The culture code of a language.
+    /// </summary>
+    public class CodeAttribute(string code) : EspValueAttribute<string>(code);
 
     /// <summary>
     /// Marks a claim limited to administrators.
     /// </summary>
     [AttributeUsage(AttributeTargets.Field)]
-    public class RequiresAdminAttribute : Attribute
-    {
-    }
-
-    [AttributeUsage(AttributeTargets.Field)]
-    public class CssClassAttribute : Attribute, IEspCustomAttribute<string>
-    {
-        public string Value { get; }
-
-        public CssClassAttribute(string cssClass)
-        {
-            Value = cssClass;
-        }
-    }
-
-    [AttributeUsage(AttributeTargets.Field)]
-    public class CssIconAttribute : Attribute, IEspCustomAttribute<string>
-    {
-        public string Value { get; }
-
-        public CssIconAttribute(string cssIcon)
-        {
-            Value = cssIcon;
-        }
-    }
-
-    /// <summary>
-    /// The culture code of a language.
-    /// </summary>
-    [AttributeUsage(AttributeTargets.Field)]
-    public class CodeAttribute : Attribute, IEspCustomAttribute<string>
-    {
-        public string Value { get; }
-
-        public CodeAttribute(string code)
-        {
-            Value = code;
-        }
-    }
+    public class RequiresAdminAttribute : Attribute;
 
     /// <summary>
     /// Marks the custom value attributes that describe a data type.
     /// </summary>
     [AttributeUsage(AttributeTargets.Field)]
-    public class CustomValueDataTypeAttribute : Attribute
-    {
-    }
+    public class CustomValueDataTypeAttribute : Attribute;
 }
