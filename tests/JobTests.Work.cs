@@ -111,9 +111,10 @@ public partial class JobTests
 
         var events = Ok(await crm.GetHolidayEventsAsync(new GetHolidayEventsArgs())).Events;
         Assert.Equal(["Beach", "Alps"], ids.Select(id => events.Single(e => e.EventID == id).Name));
-        Assert.True(Ok(await crm.SaveHolidayCalendarSettingsAsync(new SaveHolidayCalendarSettingsArgs { Year = 2025, HolidayClaimPerYear = 30 })).Success);
-        // The stand-in keeps no settings (they are no entity), so only the call is checked.
-        Assert.NotNull(Ok(await crm.GetHolidayCalendarSettingsAsync(new GetHolidayCalendarSettingsArgs { Year = 2025 })));
+        foreach (var (year, claim) in new[] { (2025, 30.0), (2026, 27.5) })
+            Ok(await crm.SaveHolidayCalendarSettingsAsync(new SaveHolidayCalendarSettingsArgs { Year = year, HolidayClaimPerYear = claim }));
+        var settings = Ok(await crm.GetHolidayCalendarSettingsAsync(new GetHolidayCalendarSettingsArgs { Year = 2025 }));
+        Assert.Equal((2025, 30.0), (settings.Year, settings.HolidayClaimPerYear));
     }
 
     [Fact]

@@ -1,5 +1,5 @@
 // A STAND-IN for the ESP server, NOT the real server. It lets the client library run against
-// something: users, tokens, entities and uploaded files live in memory only, and every answer is
+// something: users, tokens, entities, saved Args and uploaded files live in memory only, and every answer is
 // computed from the request by the generic rules below (no canned per-operation answers). It
 // issues no licences. Start: dotnet run --project stubs/EspServer -- --urls http://127.0.0.1:5080
 using System.Collections;
@@ -135,6 +135,7 @@ class Store
     readonly Dictionary<string, (string Password, Guid Id)> users = new(StringComparer.OrdinalIgnoreCase);
     readonly Dictionary<string, Guid> tokens = new();
     readonly Dictionary<string, (string Name, byte[] Data)> files = new();
+    readonly List<(string Name, object Args)> keptSaves = new();
 
     public Guid? UserOf(string? token) { lock (gate) return token != null && tokens.TryGetValue(token, out var id) ? id : null; }
 
@@ -183,7 +184,8 @@ class Store
         return e;
     }
 
-    /// <summary>Any other operation: save (or delete) the Args' entities, then fill the Response by name and type.</summary>
+    /// <summary>Any other operation: save (or delete) the Args' entities, then fill the Response by name and type;
+    /// a Get&lt;X&gt; fills what is still empty from the latest agreeing Save&lt;X&gt; Args, which are all kept.</summary>
     public object Generic(string op, object args, Type responseType)
     {
         // Delete/Remove ops act on the entity type their name ends with (DeleteHolidayEvent: Event);
@@ -194,6 +196,8 @@ class Store
         var saved = new List<object>();
         lock (gate)
         {
+            if (op.StartsWith("save", IC)) keptSaves.Add((op[4..], args));
+            var kept = op.StartsWith("get", IC) ? keptSaves.LastOrDefault(k => k.Name.Equals(op[3..], IC) && Agrees(args, argProps, k.Args)).Args : null;
             foreach (var p in argProps)
             {
                 var v = p.GetValue(args);
@@ -216,6 +220,9 @@ class Store
                     : null;
                 value ??= argProps.FirstOrDefault(a => a.Name.Equals(rp.Name, IC) && a.PropertyType == t)?.GetValue(args);
                 if (value == null && t == typeof(bool) && rp.Name.Equals("Success", IC)) value = true;
+                // Kept Args fill no entity: a deleted one stays gone.
+                if (value == null && kept != null && !IsEntity(t) && !(ElementOf(t) is { } e && IsEntity(e)) && Prop(kept.GetType(), rp.Name)?.GetValue(kept) is { } k && t.IsInstanceOfType(k))
+                    value = k;
                 if (value != null) rp.SetValue(response, value);
             }
             return response;
@@ -238,6 +245,10 @@ class Store
             if (filters.All(f => Equals(f.Prop!.GetValue(e), f.Value))) list.Add(e);
         return list;
     }
+
+    // Every Get Args property with a value (not null, not an empty Guid) that the Save Args also have holds the same value there.
+    static bool Agrees(object get, PropertyInfo[] getProps, object save) =>
+        getProps.All(p => p.GetValue(get) is not { } v || v is Guid g && g == Guid.Empty || Prop(save.GetType(), p.Name) is not { } sp || Equals(sp.GetValue(save), v));
 
     static bool IsEntity(Type t) => t.IsClass && t.Namespace == "BlazorEsp.Contracts.Entity";
 
