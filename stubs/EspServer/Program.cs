@@ -220,8 +220,8 @@ class Store
                     : null;
                 value ??= argProps.FirstOrDefault(a => a.Name.Equals(rp.Name, IC) && a.PropertyType == t)?.GetValue(args);
                 if (value == null && t == typeof(bool) && rp.Name.Equals("Success", IC)) value = true;
-                // Kept Args fill no entity: a deleted one stays gone.
-                if (value == null && kept != null && !IsEntity(t) && !(ElementOf(t) is { } e && IsEntity(e)) && Prop(kept.GetType(), rp.Name)?.GetValue(kept) is { } k && t.IsInstanceOfType(k))
+                // Kept Args fill no entity: a deleted one stays gone (an entity list is never null here).
+                if (value == null && kept != null && !IsEntity(t) && Prop(kept.GetType(), rp.Name)?.GetValue(kept) is { } k && t.IsInstanceOfType(k))
                     value = k;
                 if (value != null) rp.SetValue(response, value);
             }
