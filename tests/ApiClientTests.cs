@@ -2,6 +2,7 @@ using System.Net;
 using System.Text;
 using BlazorEsp.Client;
 using BlazorEsp.Contracts.Models.Parameters.Demo;
+using BlazorEsp.Contracts.Models.Parameters.Task;
 using BlazorEsp.Contracts.Serializer;
 using EAS.DataTransfer.DTO.Common;
 using MessagePack;
@@ -35,6 +36,8 @@ public class ApiClientTests
     [Theory]
     [InlineData("http://esp.test")]
     [InlineData("http://esp.test/api")]
+    [InlineData("http://esp.test/")]
+    [InlineData("http://esp.test/api/")]
     public void ApiUrl_IsNormalisedToEndInApiSlash(string url)
     {
         Assert.Equal("http://esp.test/api/", Create(_ => Json("{}"), url).Client.ApiUrl);
@@ -88,6 +91,8 @@ public class ApiClientTests
         var result = await Create(_ => Json("{\"success\":true,\"value\":{\"echo\":\"hi\"}}")).Client.DemoService.GetDataAsync(new GetDataArgs());
         Assert.True(result.Success);
         Assert.Equal("hi", result.Value.Echo);
+        var added = await Create(_ => Json("{\"success\":true,\"value\":{\"addMessages\":[\"added\"]}}")).Client.TaskService.AddTasksToBoardAsync(new AddTasksToBoardArgs());
+        Assert.Equal(["added"], added.Value.AddMessages);
 
         foreach (var empty in new[] { "", "{}" })
         {

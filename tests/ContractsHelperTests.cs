@@ -1,10 +1,15 @@
+using System.Reflection;
 using System.Text;
+using BlazorEsp.Contracts.Attributes;
 using BlazorEsp.Contracts.Entity;
 using Task = System.Threading.Tasks.Task;
 using BlazorEsp.Contracts.Helpers;
 using BlazorEsp.Contracts.Models.Filter;
 using BlazorEsp.Contracts.Models.Helpers;
+using BlazorEsp.Contracts.Models.Enums;
 using BlazorEsp.Contracts.Models.Parameters.Crm;
+using BlazorEsp.Contracts.Models.Parameters.ErrorReports;
+using BlazorEsp.Contracts.Models.Parameters.Opl;
 using BlazorEsp.Contracts.Serializer;
 using EspContracts.Model;
 using MessagePack;
@@ -60,7 +65,7 @@ public class ContractsHelperTests
     }
 
     [Fact]
-    public void ArgsWithEntity_RoundTripsThroughTheEspResolver()
+    public void ArgsAndResponses_RoundTripThroughTheEspResolver()
     {
         var args = new SaveCompanyArgs { Company = new Company { CompanyID = Guid.NewGuid(), Name = "ACME", City = "Graz" }, IgnoreProperties = ["Email"] };
 
@@ -70,6 +75,18 @@ public class ContractsHelperTests
         Assert.Equal("ACME", back.Company.Name);
         Assert.Equal("Graz", back.Company.City);
         Assert.Equal(["Email"], back.IgnoreProperties);
+        var report = new UploadErrorReportFromPeldetecResponse { ReportNumber = 7 };
+        Assert.Equal(7, MessagePackSerializer.Deserialize<UploadErrorReportFromPeldetecResponse>(MessagePackSerializer.Serialize(report, MessagePackHelper.EspDefaultResolver), MessagePackHelper.EspDefaultResolver).ReportNumber);
+    }
+
+    [Fact]
+    public void Rights_HaveDistinctValues_AndDefinitionWritesNeedTheWriteClaim()
+    {
+        Assert.Equal(Enum.GetNames<UserClaim>().Length, Enum.GetValues<UserClaim>().Distinct().Count());
+        Assert.NotEqual(TaskRight.Modify, TaskRight.Create | TaskRight.Read);
+        Assert.False(TaskRight.Modify.HasFlag(TaskRight.Create));
+        foreach (var type in new[] { typeof(SaveOplDefinitionArgs), typeof(DeleteOplDefinitionArgs), typeof(SaveOplDefinitionRightsArgs) })
+            Assert.Equal([UserClaim.OPLGEN_DEFINITIONS_WRITE], type.GetCustomAttribute<RequireClaimAttribute>().Claims);
     }
 
     [Fact]

@@ -116,9 +116,10 @@ public partial class JobTests
     {
         var (client, _, _) = await server.SignedIn();
         var productId = Guid.NewGuid();
-        async Task<CustomValueEntity> Save(string value) => Ok(await client.CustomValueService.SaveCustomValueAsync(new SaveCustomValueArgs(new CustomValueEntity { ValueType = CustomValueType.Status, Value = value, ProductID = productId }, productId, default))).CustomValue;
+        async Task<CustomValueEntity> Save(string value) => Ok(await client.CustomValueService.SaveCustomValueAsync(new SaveCustomValueArgs(new CustomValueEntity { ValueType = CustomValueType.Status, Value = value, ProductID = productId, Attributes = "1|" }, productId, default))).CustomValue;
         var (open, closed) = (await Save("Open"), await Save("Closed"));
         Assert.NotEqual(open.CustomValueID, closed.CustomValueID);
+        Assert.Equal([(CustomValueAttribute)1], open.AttributesList);
 
         async Task<string[]> List() => Ok(await client.CustomValueService.GetCustomValuesAsync(new GetCustomValuesArgs { ProductID = productId, Type = CustomValueType.Status })).Data.Select(v => v.Value).Order().ToArray();
         Assert.Equal(["Closed", "Open"], await List());

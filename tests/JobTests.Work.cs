@@ -8,7 +8,9 @@ using BlazorEsp.Contracts.Serializer;
 using EspContracts.Model;
 using static EspClient.Tests.ServerFixture;
 using Company = BlazorEsp.Contracts.Entity.Company;
+using CompanyActivity = BlazorEsp.Contracts.Entity.CompanyActivity;
 using Contact = BlazorEsp.Contracts.Entity.Contact;
+using User = BlazorEsp.Contracts.Entity.User;
 using Event = BlazorEsp.Contracts.Entity.Event;
 using FileEntity = BlazorEsp.Contracts.Entity.File;
 using OplDefinition = BlazorEsp.Contracts.Entity.OplDefinition;
@@ -68,6 +70,8 @@ public partial class JobTests
         var company = Ok(await crm.SaveCompanyAsync(new SaveCompanyArgs { Company = new Company { Name = "Acme" } })).Company;
         Assert.NotEqual(Guid.Empty, company.CompanyID);
         var contact = Ok(await crm.SaveContactAsync(new SaveContactArgs { Contact = new Contact { FirstName = "Ann", CompanyID = company.CompanyID } })).Contact;
+        var activity = new CompanyActivity { CompanyID = company.CompanyID, Seller = new User { Name = "", SureName = "Doe" } };
+        Assert.Equal("(D)", Ok(await crm.SaveCompanyActivityAsync(new SaveCompanyActivityArgs { CompanyActivity = activity })).CompanyActivity.SellerShortName);
 
         Assert.Contains(company.CompanyID, Ok(await crm.GetCompaniesAsync(new GetCompaniesArgs())).Companies.Select(c => c.CompanyID));
         Assert.Equal("Acme", Ok(await crm.GetCompanyAsync(new GetCompanyArgs { CompanyId = company.CompanyID })).Company.Name);

@@ -51,7 +51,7 @@ public class ApiClient
 
     private void SetApiUrl()
     {
-        var apiUrl = _settings.ApiUrl;
+        var apiUrl = _settings.ApiUrl.TrimEnd('/');
 
         if (!apiUrl.EndsWith("/api"))
             apiUrl += "/api";

@@ -44,7 +44,7 @@ namespace BlazorEsp.Client
 
                 // A length of -1 means unknown. Then no Content-Length is computed for the file
                 // part, and only the initial 0 progress tick is reported.
-                var length = expectedLength > 0 ? expectedLength : (fileStream.CanSeek ? fileStream.Length : -1);
+                var length = expectedLength > 0 ? expectedLength : (fileStream.CanSeek ? fileStream.Length - fileStream.Position : -1);
                 var content = new ProgressStreamContent(fileStream, length, onProgress, cancellationToken);
                 // If Filename is null, it is sent empty as a field while the file part falls back
                 // to upload.bin.

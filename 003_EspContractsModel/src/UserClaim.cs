@@ -45,9 +45,9 @@ namespace EspContracts.Model
         [Category("ScriptRequests")] ViewScriptRequestAssignments = 97,
 
         /// <summary>
-        /// The Support block continues straight after the script request claims, at 97 and 98.
+        /// The Support block follows the script request claims, at 98 and 99.
         /// </summary>
-        [Category("Support")] UseSupportTasks = 97,
+        [Category("Support")] UseSupportTasks = 99,
         [Category("Support")] SupportViewCustomerLog = 98,
 
         /// <summary>
@@ -124,7 +124,7 @@ namespace EspContracts.Model
         //Status
         [Category("Status")] SetStatusAssign = 371,
         [Category("Status")] SetStatusInProgress = 372,
-        [Category("Status")] SetStatusUserActionRequired = 380,
+        [Category("Status")] SetStatusUserActionRequired = 373,
         [Category("Status")] SetStatusFinished = 390,
         [Category("Status")] SetStatusOnClientSide = 400,
         [Category("Status")] SetStatusNotReproducible = 410,
@@ -214,8 +214,8 @@ namespace EspContracts.Model
         [Category("Administration")] SubscribeAllErrors = 1090,
 
         //Custom values
-        [Category("Administration")] ViewCustomValues = 1200,
-        [Category("Administration")] EditCustomValues = 1210,
+        [Category("Administration")] ViewCustomValues = 1100,
+        [Category("Administration")] EditCustomValues = 1110,
 
         /// <summary>
         /// SubscribeAllTasks uses 2000, far from the other subscription claims at 1080 and 1090.
@@ -307,5 +307,6 @@ namespace EspContracts.Model
         WorkingHourRecordEdit = 3190,
         WorkingHourRecordAdmin = 3200,
         WorkingHours_Read = 3210,
+        OPLGEN_DEFINITIONS_WRITE = 3220,
     }
 }

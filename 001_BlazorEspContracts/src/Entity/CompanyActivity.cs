@@ -18,7 +18,7 @@ namespace BlazorEsp.Contracts.Entity
         [DataMember]
         public string SellerShortName
         {
-            get => this.Seller == null ? null : $"({this.Seller.Name?.First()}{this.Seller.SureName?.First()})";
+            get => this.Seller == null ? null : $"({this.Seller.Name?[..Math.Min(1, this.Seller.Name.Length)]}{this.Seller.SureName?[..Math.Min(1, this.Seller.SureName.Length)]})";
         }
 
         #region user property info

@@ -19,7 +19,7 @@ namespace BlazorEsp.Contracts.Entity
         {
             get
             {
-                return this.Attributes?.Split('|').Select(x => (CustomValueAttribute)int.Parse(x)).ToList() ?? [];
+                return this.Attributes?.Split('|', StringSplitOptions.RemoveEmptyEntries).Select(x => (CustomValueAttribute)int.Parse(x)).ToList() ?? [];
             }
         }
 

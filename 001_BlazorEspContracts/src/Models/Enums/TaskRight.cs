@@ -7,9 +7,9 @@ namespace BlazorEsp.Contracts.Models.Enums;
 public enum TaskRight
 {
     None = 0,
-    Create = 10,
-    Read = 20,
-    Modify = 30,
-    Delete = 40,
-    Admin = 99
+    Create = 1,
+    Read = 2,
+    Modify = 4,
+    Delete = 8,
+    Admin = 16
 }

@@ -25,10 +25,7 @@ public class UploadErrorReportFromPeldetecArgs : IApiParameter
 [DataContract]
 public class UploadErrorReportFromPeldetecResponse : IApiResponse
 {
-    /// <summary>
-    /// Has no DataMember, so a DataContract serializer leaves this number out.
-    /// </summary>
-    public int? ReportNumber { get; set; }
+    [DataMember] public int? ReportNumber { get; set; }
 }
 
 [Serializable]

@@ -37,9 +37,9 @@ public class InitOplDefinitionResponse : IApiResponse
 }
 
 /// <summary>
-/// Saving is gated by the read claim, the same one the read-only requests use.
+/// Saving needs the definitions write claim; the read-only requests need only the read claim.
 /// </summary>
-[RequireClaim(UserClaim.OPLGEN_DEFINITIONS_READ)]
+[RequireClaim(UserClaim.OPLGEN_DEFINITIONS_WRITE)]
 public class SaveOplDefinitionArgs : IApiParameter, IProductSpecific
 {
     /// <summary>
@@ -67,7 +67,7 @@ public class SaveOplDefinitionResponse : IApiResponse
     public OplDefinition Definition { get; set; } = null!;
 }
 
-[RequireClaim(UserClaim.OPLGEN_DEFINITIONS_READ)]
+[RequireClaim(UserClaim.OPLGEN_DEFINITIONS_WRITE)]
 public class DeleteOplDefinitionArgs : IApiParameter, IProductSpecific
 {
     /// <summary>

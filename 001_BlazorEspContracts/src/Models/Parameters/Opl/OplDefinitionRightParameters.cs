@@ -42,9 +42,9 @@ public class GetOplDefinitionRightsResponse : IApiResponse
 }
 
 /// <summary>
-/// Writing rights is gated by the read claim, like the definition save.
+/// Writing rights needs the definitions write claim, like the definition save.
 /// </summary>
-[RequireClaim(UserClaim.OPLGEN_DEFINITIONS_READ)]
+[RequireClaim(UserClaim.OPLGEN_DEFINITIONS_WRITE)]
 public class SaveOplDefinitionRightsArgs : IApiParameter, IProductSpecific
 {
     /// <summary>

@@ -334,11 +334,7 @@ namespace BlazorEsp.Contracts.Models.Parameters.Task
 
     public class AddTasksToBoardResponse : IApiResponse
     {
-        /// <summary>
-        /// Get-only, so it is set only through the constructor; a serializer that uses the
-        /// parameterless constructor leaves it null.
-        /// </summary>
-        public List<string> AddMessages { get; }
+        public List<string> AddMessages { get; set; }
 
         public AddTasksToBoardResponse(List<string> addMessages)
         {
@@ -380,10 +376,7 @@ namespace BlazorEsp.Contracts.Models.Parameters.Task
 
     public class RemoveTaskFromBoardResponse : IApiResponse
     {
-        /// <summary>
-        /// Get-only like AddMessages; filled only by the constructor taking the list.
-        /// </summary>
-        public List<string> Messages { get; }
+        public List<string> Messages { get; set; }
 
         public RemoveTaskFromBoardResponse(List<string> messages)
         {
