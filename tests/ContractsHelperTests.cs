@@ -69,14 +69,14 @@ public class ContractsHelperTests
     {
         var args = new SaveCompanyArgs { Company = new Company { CompanyID = Guid.NewGuid(), Name = "ACME", City = "Graz" }, IgnoreProperties = ["Email"] };
 
-        var back = MessagePackSerializer.Deserialize<SaveCompanyArgs>(MessagePackSerializer.Serialize(args, MessagePackHelper.EspDefaultResolver), MessagePackHelper.EspDefaultResolver);
+        static T RoundTrip<T>(T value) => MessagePackSerializer.Deserialize<T>(MessagePackSerializer.Serialize(value, MessagePackHelper.EspDefaultResolver), MessagePackHelper.EspDefaultResolver);
+        var back = RoundTrip(args);
 
         Assert.Equal(args.Company.CompanyID, back.Company.CompanyID);
         Assert.Equal("ACME", back.Company.Name);
         Assert.Equal("Graz", back.Company.City);
         Assert.Equal(["Email"], back.IgnoreProperties);
-        var report = new UploadErrorReportFromPeldetecResponse { ReportNumber = 7 };
-        Assert.Equal(7, MessagePackSerializer.Deserialize<UploadErrorReportFromPeldetecResponse>(MessagePackSerializer.Serialize(report, MessagePackHelper.EspDefaultResolver), MessagePackHelper.EspDefaultResolver).ReportNumber);
+        Assert.Equal(7, RoundTrip(new UploadErrorReportFromPeldetecResponse { ReportNumber = 7 }).ReportNumber);
     }
 
     [Fact]
