@@ -1,6 +1,5 @@
 using EAS.DataTransfer.DTO.Common;
 using BlazorEsp.Contracts.Models.Parameters.Opl;
-using BlazorEsp.Contracts.Entity;
 
 namespace BlazorEsp.Contracts.Api;
 

@@ -1,5 +1,4 @@
 using EAS.DataTransfer.DTO.Common;
-using BlazorEsp.Contracts.Entity;
 using BlazorEsp.Contracts.Models.Parameters.Task;
 
 namespace BlazorEsp.Contracts.Api;

@@ -2,9 +2,7 @@ using System;
 using System.CodeDom.Compiler;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
-using System.ComponentModel.DataAnnotations.Schema;
 using EspContracts.Model;
-using BlazorEsp.Contracts.Attributes;
 
 namespace BlazorEsp.Contracts.Entity {
  [Serializable]

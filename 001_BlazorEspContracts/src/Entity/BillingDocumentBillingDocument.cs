@@ -1,8 +1,6 @@
 using System;
 using System.CodeDom.Compiler;
-using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
-using System.ComponentModel.DataAnnotations.Schema;
 using System.Security.Cryptography.X509Certificates;
 using BlazorEsp.Contracts;
 using BlazorEsp.Contracts.Entity;

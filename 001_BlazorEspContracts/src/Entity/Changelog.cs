@@ -1,8 +1,6 @@
 using System;
 using System.CodeDom.Compiler;
-using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
-using System.ComponentModel.DataAnnotations.Schema;
 using EspContracts.Model;
 
 namespace BlazorEsp.Contracts.Entity {

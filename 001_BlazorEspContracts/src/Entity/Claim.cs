@@ -2,7 +2,6 @@ using System;
 using System.CodeDom.Compiler;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
-using System.ComponentModel.DataAnnotations.Schema;
 using BlazorEsp.Contracts;
 using BlazorEsp.Contracts.Entity;
 using BlazorEsp.Contracts.Attributes;

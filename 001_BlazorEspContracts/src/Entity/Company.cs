@@ -7,7 +7,6 @@ using System.ComponentModel.DataAnnotations.Schema;
 using System.Linq;
 using System.Runtime.Serialization;
 using BlazorEsp.Contracts.Attributes;
-using BlazorEsp.Contracts.Entity;
 using EspContracts.Model;
 
 namespace BlazorEsp.Contracts.Entity {

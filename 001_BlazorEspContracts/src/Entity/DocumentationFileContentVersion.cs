@@ -1,7 +1,6 @@
 using System;
 using System.CodeDom.Compiler;
 using System.ComponentModel.DataAnnotations;
-using System.Diagnostics.CodeAnalysis;
 
 namespace BlazorEsp.Contracts.Entity
 {

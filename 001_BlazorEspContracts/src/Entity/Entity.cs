@@ -6,8 +6,6 @@ namespace BlazorEsp.Contracts.Entity
 	using System.ComponentModel.DataAnnotations;
 	using System.ComponentModel.DataAnnotations.Schema;
 	using EspContracts.Model;
-    using System;
-    using System.Collections.Generic;
 
     [Serializable]
 	[GeneratedCode("Devart Entity Developer", "")]

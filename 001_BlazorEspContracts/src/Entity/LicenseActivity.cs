@@ -1,5 +1,4 @@
 using BlazorEsp.Contracts.Models.Enums;
-using EspContracts.Model;
 
 namespace BlazorEsp.Contracts.Entity
 {

@@ -1,4 +1,3 @@
-using BlazorEsp.Contracts.Entity;
 
 using EAS.DataTransfer.DTO.License;
 

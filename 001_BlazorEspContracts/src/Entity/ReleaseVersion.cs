@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
-using System.Text.Json;
 using System.Xml.Serialization;
 using EspContracts.Model;
 using System.Security;

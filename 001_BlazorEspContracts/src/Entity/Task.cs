@@ -6,9 +6,7 @@ using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Linq;
 using System.Runtime.Serialization;
-using System.Xml.Serialization;
 using EspContracts.Model;
-using System.Security;
 using System.Runtime.InteropServices;
 
 namespace BlazorEsp.Contracts.Entity

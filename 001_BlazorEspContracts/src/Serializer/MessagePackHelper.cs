@@ -1,6 +1,5 @@
 namespace BlazorEsp.Contracts.Serializer
 {
-    using System.Buffers;
     using System.IO;
 
     using MessagePack;

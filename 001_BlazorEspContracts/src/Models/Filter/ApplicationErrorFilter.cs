@@ -1,4 +1,3 @@
-using BlazorEsp.Contracts.Models.Helpers;
 using EAS.DataTransfer.Attributes;
 using EAS.DataTransfer.Interface;
 using EspContracts.Model;

@@ -1,9 +1,7 @@
 using EAS.DataTransfer.Attributes;
 using EAS.DataTransfer.Interface;
 using EspContracts.Model;
-using System.Runtime.CompilerServices;
 using System.Runtime.Serialization;
-using System.Text.Json.Serialization;
 
 namespace BlazorEsp.Contracts.Models.Filter;
 

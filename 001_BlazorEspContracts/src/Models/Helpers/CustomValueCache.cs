@@ -1,6 +1,5 @@
 using BlazorEsp.Contracts.Entity;
 using EspContracts.Model;
-using MessagePack;
 using System.Collections.Concurrent;
 using System.Runtime.Serialization;
 

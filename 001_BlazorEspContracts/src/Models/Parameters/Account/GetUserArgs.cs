@@ -1,5 +1,4 @@
 using BlazorEsp.Contracts.Api;
-using BlazorEsp.Contracts.Entity;
 using System;
 using System.ComponentModel.DataAnnotations;
 using BlazorEsp.Contracts.Attributes;

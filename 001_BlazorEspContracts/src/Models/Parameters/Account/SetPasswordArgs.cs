@@ -1,5 +1,4 @@
 using BlazorEsp.Contracts.Api;
-using BlazorEsp.Contracts.Entity;
 using EspContracts.Model;
 using System;
 using System.ComponentModel.DataAnnotations;

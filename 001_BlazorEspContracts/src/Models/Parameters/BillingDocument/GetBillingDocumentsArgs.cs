@@ -1,7 +1,6 @@
 using BlazorEsp.Contracts.Api;
 
 
-using BlazorEsp.Contracts.Entity;
 using BlazorEsp.Contracts.Models.Filter;
 
 using System;

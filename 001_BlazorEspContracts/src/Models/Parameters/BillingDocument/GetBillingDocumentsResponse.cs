@@ -2,7 +2,6 @@ using BlazorEsp.Contracts.Api;
 using System.Collections.Generic;
 using EAS.DataTransfer.DTO.DynamicQuery;
 using EAS.DataTransfer.Interface;
-using BlazorEsp.Contracts.Entity;
 
 namespace BlazorEsp.Contracts.Models.Parameters.BillingDocument;
 

@@ -1,5 +1,4 @@
 using BlazorEsp.Contracts.Api;
-using BlazorEsp.Contracts.Attributes;
 using System;
 using System.ComponentModel.DataAnnotations;
 

@@ -1,5 +1,4 @@
 using BlazorEsp.Contracts.Api;
-using BlazorEsp.Contracts.Entity;
 
 namespace BlazorEsp.Contracts.Models.Parameters.Crm;
 

@@ -1,5 +1,4 @@
 using BlazorEsp.Contracts.Api;
-using BlazorEsp.Contracts.Attributes;
 using EAS.DataTransfer.DTO.DynamicQuery;
 using System;
 

@@ -1,6 +1,5 @@
 using BlazorEsp.Contracts.Api;
 using BlazorEsp.Contracts.Attributes;
-using BlazorEsp.Contracts.Entity;
 using EspContracts.Model;
 using System;
 using System.Collections.Generic;

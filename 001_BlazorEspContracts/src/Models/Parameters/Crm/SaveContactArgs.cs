@@ -1,5 +1,4 @@
 using BlazorEsp.Contracts.Api;
-using BlazorEsp.Contracts.Attributes;
 using BlazorEsp.Contracts.Entity;
 using BlazorEsp.Contracts.Models.Enums;
 

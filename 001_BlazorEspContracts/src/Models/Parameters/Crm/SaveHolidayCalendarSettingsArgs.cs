@@ -1,5 +1,4 @@
 using BlazorEsp.Contracts.Api;
-using BlazorEsp.Contracts.Attributes;
 using System.ComponentModel.DataAnnotations;
 
 namespace BlazorEsp.Contracts.Models.Parameters.Crm;

@@ -1,6 +1,5 @@
 using BlazorEsp.Contracts.Api;
 using BlazorEsp.Contracts.Attributes;
-using BlazorEsp.Contracts.Entity;
 using EspContracts.Model;
 
 namespace BlazorEsp.Contracts.Models.Parameters.Crm;

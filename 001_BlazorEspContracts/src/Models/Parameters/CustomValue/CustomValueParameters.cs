@@ -1,6 +1,5 @@
 using BlazorEsp.Contracts.Api;
 using BlazorEsp.Contracts.Attributes;
-using BlazorEsp.Contracts.Entity;
 using BlazorEsp.Contracts.Models.Enums;
 using BlazorEsp.Contracts.Models.Helpers;
 using EAS.DataTransfer.DTO.DynamicQuery;

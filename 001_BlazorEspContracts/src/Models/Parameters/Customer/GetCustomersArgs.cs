@@ -1,7 +1,6 @@
 using BlazorEsp.Contracts.Api;
 using BlazorEsp.Contracts.Attributes;
 using BlazorEsp.Contracts.Entity;
-using BlazorEsp.Contracts.Models.Filter;
 using EAS.DataTransfer.DTO.DynamicQuery;
 using EAS.DataTransfer.Interface;
 using System;

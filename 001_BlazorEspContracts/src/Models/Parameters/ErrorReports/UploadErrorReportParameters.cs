@@ -1,6 +1,5 @@
 using System.Runtime.Serialization;
 using BlazorEsp.Contracts.Api;
-using BlazorEsp.Contracts.Attributes;
 using BlazorEsp.Contracts.Entity;
 using BlazorEsp.Contracts.Models.ErrorReports;
 

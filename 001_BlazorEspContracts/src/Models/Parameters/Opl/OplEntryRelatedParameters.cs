@@ -1,7 +1,6 @@
 using BlazorEsp.Contracts.Api;
 using BlazorEsp.Contracts.Attributes;
 using BlazorEsp.Contracts.Entity;
-using BlazorEsp.Contracts.Models.Enums;
 using EspContracts.Model;
 
 namespace BlazorEsp.Contracts.Models.Parameters.Opl;

@@ -1,4 +1,3 @@
-using BlazorEsp.Contracts.Entity;
 using BlazorEsp.Contracts.Api;
 
 namespace BlazorEsp.Contracts.Models.Parameters.Product;

@@ -1,6 +1,5 @@
 using BlazorEsp.Contracts.Api;
 using BlazorEsp.Contracts.Attributes;
-using BlazorEsp.Contracts.Entity;
 
 namespace BlazorEsp.Contracts.Models.Parameters.Releases;
 
