@@ -1,5 +1,4 @@
 using BlazorEsp.Contracts.Api;
-using BlazorEsp.Contracts.Models.Parameters;
 using BlazorEsp.Contracts.Serializer;
 using EAS.DataTransfer.DTO.Common;
 using MessagePack;

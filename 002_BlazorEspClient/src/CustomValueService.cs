@@ -4,7 +4,6 @@ using System.Threading.Tasks;
 using BlazorEsp.Contracts.Api;
 using BlazorEsp.Contracts.Models.Parameters.CustomValue;
 using EAS.DataTransfer.DTO.Common;
-using MessagePack;
 
 namespace BlazorEsp.Client
 {

@@ -1,4 +1,3 @@
-using BlazorEsp.Client;
 using BlazorEsp.Contracts.Api;
 using EAS.DataTransfer.DTO.Common;
 using System.Threading.Tasks;
