@@ -20,8 +20,7 @@ namespace BlazorEsp.Client
 
         public async Task<Result<GetApplicationErrorsResponse>> GetApplicationErrorsAsync(GetApplicationErrorsArgs args)
         {
-            var result = await _client.PostToApi<GetApplicationErrorsResponse, GetApplicationErrorsArgs>($"{_client.ApiUrl}applicationerrors/getapplicationerrors", args);
-            return result;
+            return await _client.PostToApi<GetApplicationErrorsResponse, GetApplicationErrorsArgs>($"{_client.ApiUrl}applicationerrors/getapplicationerrors", args);
         }
 
         /// <summary>
@@ -44,8 +43,7 @@ namespace BlazorEsp.Client
         /// </summary>
         public async Task<Result<SetStatusToErrorResponse>> SetStatusToErrorAsync(SetStatusToErrorArgs args)
         {
-            var result = await _client.PostToApi<SetStatusToErrorResponse, SetStatusToErrorArgs>($"{_client.ApiUrl}applicationerrors/setstatustoerror", args);
-            return result;
+            return await _client.PostToApi<SetStatusToErrorResponse, SetStatusToErrorArgs>($"{_client.ApiUrl}applicationerrors/setstatustoerror", args);
         }
 
         /// <summary>
@@ -64,8 +62,7 @@ namespace BlazorEsp.Client
 
         public async Task<Result<SetTypeToErrorResponse>> SetTypeToErrorAsync(SetTypeToErrorArgs args)
         {
-            var result = await _client.PostToApi<SetTypeToErrorResponse, SetTypeToErrorArgs>($"{_client.ApiUrl}applicationerrors/settypetoerror", args);
-            return result;
+            return await _client.PostToApi<SetTypeToErrorResponse, SetTypeToErrorArgs>($"{_client.ApiUrl}applicationerrors/settypetoerror", args);
         }
 
         /// <summary>
@@ -84,8 +81,7 @@ namespace BlazorEsp.Client
 
         public async Task<Result<SetDeveloperForErrorResponse>> SetDeveloperForErrorAsync(SetDeveloperForErrorArgs args)
         {
-            var result = await _client.PostToApi<SetDeveloperForErrorResponse, SetDeveloperForErrorArgs>($"{_client.ApiUrl}applicationerrors/setdeveloperforerror", args);
-            return result;
+            return await _client.PostToApi<SetDeveloperForErrorResponse, SetDeveloperForErrorArgs>($"{_client.ApiUrl}applicationerrors/setdeveloperforerror", args);
         }
 
         /// <summary>
@@ -104,8 +100,7 @@ namespace BlazorEsp.Client
 
         public async Task<Result<SetComponentForErrorResponse>> SetComponentForErrorAsync(SetComponentForErrorArgs args)
         {
-            var result = await _client.PostToApi<SetComponentForErrorResponse, SetComponentForErrorArgs>($"{_client.ApiUrl}applicationerrors/setcomponentforerror", args);
-            return result;
+            return await _client.PostToApi<SetComponentForErrorResponse, SetComponentForErrorArgs>($"{_client.ApiUrl}applicationerrors/setcomponentforerror", args);
         }
 
         /// <summary>

@@ -19,8 +19,7 @@ namespace BlazorEsp.Client
 
         public async Task<Result<GetBillingDocumentsResponse>> GetBillingDocumentsAsync(GetBillingDocumentsArgs args)
         {
-            var result = await _client.PostToApi<GetBillingDocumentsResponse, GetBillingDocumentsArgs>($"{_client.ApiUrl}billingdocument/getbillingdocuments", args);
-            return result;
+            return await _client.PostToApi<GetBillingDocumentsResponse, GetBillingDocumentsArgs>($"{_client.ApiUrl}billingdocument/getbillingdocuments", args);
         }
 
         /// <summary>

@@ -34,13 +34,12 @@ public class OplService : IOplService
     public Result<GetOplBoardResponse> GetOplBoard(GetOplBoardArgs args)
     {
         Result<GetOplBoardResponse> result = null;
-        var task = Task.Run(async () =>
-        {
-            result = await GetOplBoardAsync(args);
-        });
         // Wait rethrows any request failure wrapped in an AggregateException, so callers of the
         // blocking form must unwrap it to see the original exception.
-        task.Wait();
+        Task.Run(async () =>
+        {
+            result = await GetOplBoardAsync(args);
+        }).Wait();
 
         // Reached only after the task completed successfully, so result holds whatever the async
         // call returned.
@@ -57,11 +56,10 @@ public class OplService : IOplService
     public Result<GetOplEntriesResponse> GetOplEntries(GetOplEntriesArgs args)
     {
         Result<GetOplEntriesResponse> result = null;
-        var task = Task.Run(async () =>
+        Task.Run(async () =>
         {
             result = await GetOplEntriesAsync(args);
-        });
-        task.Wait();
+        }).Wait();
 
         return result;
     }
@@ -71,11 +69,10 @@ public class OplService : IOplService
     public Result<GetOplEntryListMetadataResponse> GetOplEntryListMetadata(GetOplEntryListMetadataArgs args)
     {
         Result<GetOplEntryListMetadataResponse> result = null;
-        var task = Task.Run(async () =>
+        Task.Run(async () =>
         {
             result = await GetOplEntryListMetadataAsync(args);
-        });
-        task.Wait();
+        }).Wait();
 
         return result;
     }
@@ -85,11 +82,10 @@ public class OplService : IOplService
     public Result<GetOplMetadataSuggestionsResponse> GetOplMetadataSuggestions(GetOplMetadataSuggestionsArgs args)
     {
         Result<GetOplMetadataSuggestionsResponse> result = null;
-        var task = Task.Run(async () =>
+        Task.Run(async () =>
         {
             result = await GetOplMetadataSuggestionsAsync(args);
-        });
-        task.Wait();
+        }).Wait();
 
         return result;
     }
@@ -101,11 +97,10 @@ public class OplService : IOplService
     public Result<InitOplEntryResponse> InitOplEntry(InitOplEntryArgs args)
     {
         Result<InitOplEntryResponse> result = null;
-        var task = Task.Run(async () =>
+        Task.Run(async () =>
         {
             result = await InitOplEntryAsync(args);
-        });
-        task.Wait();
+        }).Wait();
 
         return result;
     }
@@ -117,11 +112,10 @@ public class OplService : IOplService
     public Result<SaveOplEntryResponse> SaveOplEntry(SaveOplEntryArgs args)
     {
         Result<SaveOplEntryResponse> result = null;
-        var task = Task.Run(async () =>
+        Task.Run(async () =>
         {
             result = await SaveOplEntryAsync(args);
-        });
-        task.Wait();
+        }).Wait();
 
         return result;
     }
@@ -137,11 +131,10 @@ public class OplService : IOplService
     public Result<AssignTaskToOplResponse> AssignTaskToOpl(AssignTaskToOplArgs args)
     {
         Result<AssignTaskToOplResponse> result = null;
-        var task = Task.Run(async () =>
+        Task.Run(async () =>
         {
             result = await AssignTaskToOplAsync(args);
-        });
-        task.Wait();
+        }).Wait();
 
         return result;
     }
@@ -154,11 +147,10 @@ public class OplService : IOplService
     public Result<RemoveTaskLinkResponse> RemoveTaskLink(RemoveTaskLinkArgs args)
     {
         Result<RemoveTaskLinkResponse> result = null;
-        var task = Task.Run(async () =>
+        Task.Run(async () =>
         {
             result = await RemoveTaskLinkAsync(args);
-        });
-        task.Wait();
+        }).Wait();
 
         return result;
     }
@@ -170,11 +162,10 @@ public class OplService : IOplService
     public Result<DeleteOplEntryResponse> DeleteOplEntry(DeleteOplEntryArgs args)
     {
         Result<DeleteOplEntryResponse> result = null;
-        var task = Task.Run(async () =>
+        Task.Run(async () =>
         {
             result = await DeleteOplEntryAsync(args);
-        });
-        task.Wait();
+        }).Wait();
 
         return result;
     }
@@ -186,11 +177,10 @@ public class OplService : IOplService
     public Result<ChangeOplEntryStatusResponse> ChangeOplEntryStatus(ChangeOplEntryStatusArgs args)
     {
         Result<ChangeOplEntryStatusResponse> result = null;
-        var task = Task.Run(async () =>
+        Task.Run(async () =>
         {
             result = await ChangeOplEntryStatusAsync(args);
-        });
-        task.Wait();
+        }).Wait();
 
         return result;
     }
@@ -206,11 +196,10 @@ public class OplService : IOplService
     public Result<GetOplDefinitionsResponse> GetOplDefinitions(GetOplDefinitionsArgs args)
     {
         Result<GetOplDefinitionsResponse> result = null;
-        var task = Task.Run(async () =>
+        Task.Run(async () =>
         {
             result = await GetOplDefinitionsAsync(args);
-        });
-        task.Wait();
+        }).Wait();
 
         return result;
     }
@@ -223,11 +212,10 @@ public class OplService : IOplService
     public Result<InitOplDefinitionResponse> InitOplDefinition(InitOplDefinitionArgs args)
     {
         Result<InitOplDefinitionResponse> result = null;
-        var task = Task.Run(async () =>
+        Task.Run(async () =>
         {
             result = await InitOplDefinitionAsync(args);
-        });
-        task.Wait();
+        }).Wait();
 
         return result;
     }
@@ -240,11 +228,10 @@ public class OplService : IOplService
     public Result<SaveOplDefinitionResponse> SaveOplDefinition(SaveOplDefinitionArgs args)
     {
         Result<SaveOplDefinitionResponse> result = null;
-        var task = Task.Run(async () =>
+        Task.Run(async () =>
         {
             result = await SaveOplDefinitionAsync(args);
-        });
-        task.Wait();
+        }).Wait();
 
         return result;
     }
@@ -257,11 +244,10 @@ public class OplService : IOplService
     public Result<DeleteOplDefinitionResponse> DeleteOplDefinition(DeleteOplDefinitionArgs args)
     {
         Result<DeleteOplDefinitionResponse> result = null;
-        var task = Task.Run(async () =>
+        Task.Run(async () =>
         {
             result = await DeleteOplDefinitionAsync(args);
-        });
-        task.Wait();
+        }).Wait();
 
         return result;
     }
@@ -278,11 +264,10 @@ public class OplService : IOplService
     public Result<GetOplDefinitionRightsResponse> GetOplDefinitionRights(GetOplDefinitionRightsArgs args)
     {
         Result<GetOplDefinitionRightsResponse> result = null;
-        var task = Task.Run(async () =>
+        Task.Run(async () =>
         {
             result = await GetOplDefinitionRightsAsync(args);
-        });
-        task.Wait();
+        }).Wait();
 
         return result;
     }
@@ -292,11 +277,10 @@ public class OplService : IOplService
     public Result<SaveOplDefinitionRightsResponse> SaveOplDefinitionRights(SaveOplDefinitionRightsArgs args)
     {
         Result<SaveOplDefinitionRightsResponse> result = null;
-        var task = Task.Run(async () =>
+        Task.Run(async () =>
         {
             result = await SaveOplDefinitionRightsAsync(args);
-        });
-        task.Wait();
+        }).Wait();
 
         return result;
     }
@@ -313,11 +297,10 @@ public class OplService : IOplService
     public Result<UpdateOplDescriptionResponse> UpdateOplDescription(UpdateOplDescriptionArgs args)
     {
         Result<UpdateOplDescriptionResponse> result = null;
-        var task = Task.Run(async () =>
+        Task.Run(async () =>
         {
             result = await UpdateOplDescriptionAsync(args);
-        });
-        task.Wait();
+        }).Wait();
 
         return result;
     }
@@ -330,11 +313,10 @@ public class OplService : IOplService
     public Result<UpdateOplPriorityResponse> UpdateOplPriority(UpdateOplPriorityArgs args)
     {
         Result<UpdateOplPriorityResponse> result = null;
-        var task = Task.Run(async () =>
+        Task.Run(async () =>
         {
             result = await UpdateOplPriorityAsync(args);
-        });
-        task.Wait();
+        }).Wait();
 
         return result;
     }
@@ -347,11 +329,10 @@ public class OplService : IOplService
     public Result<UpdateOplProgressResponse> UpdateOplProgress(UpdateOplProgressArgs args)
     {
         Result<UpdateOplProgressResponse> result = null;
-        var task = Task.Run(async () =>
+        Task.Run(async () =>
         {
             result = await UpdateOplProgressAsync(args);
-        });
-        task.Wait();
+        }).Wait();
 
         return result;
     }

@@ -28,12 +28,11 @@ public class ProductService : IProductService
     public Result<GetProductResponse> GetProduct(GetProductArgs args)
     {
         Result<GetProductResponse> result = null;
-        var task = Task.Run(async () =>
+        // Exceptions from the request arrive wrapped in an AggregateException.
+        Task.Run(async () =>
         {
             result = await GetProductAsync(args);
-        });
-        // Exceptions from the request arrive wrapped in an AggregateException.
-        task.Wait();
+        }).Wait();
 
         return result;
     }

@@ -30,13 +30,12 @@ public class StatisticsService : IStatisticsService
     public Result<UploadUsageAnalysisDataResponse> UploadUsageAnalysisData(UploadUsageAnalysisDataArgs args)
     {
         Result<UploadUsageAnalysisDataResponse> result = null;
-        var task = Task.Run(async () =>
-        {
-            result = await UploadUsageAnalysisDataAsync(args);
-        });
         // A failure inside the async call surfaces here as an AggregateException, not as the
         // original exception type.
-        task.Wait();
+        Task.Run(async () =>
+        {
+            result = await UploadUsageAnalysisDataAsync(args);
+        }).Wait();
 
         return result;
     }
