@@ -28,9 +28,9 @@ public class ApiClient
         _eventManager = eventManager;
         _settings = settings;
 
-        // Routes are built before the URL is set, which is fine only because services read ApiUrl
-        // at call time, not in their constructors.
-        CreateApiRoutes();
+        // The services are created before the URL is set, which is fine only because they read
+        // ApiUrl at call time, not in their constructors.
+        CreateServices();
         SetApiUrl();
     }
 
@@ -154,7 +154,7 @@ public class ApiClient
     public StatisticsService StatisticsService { get; internal set; }
     public UploadService UploadService { get; internal set; }
 
-    private void CreateApiRoutes()
+    private void CreateServices()
     {
         TaskService = new TaskService(this);
         ReleasesService = new ReleasesService(this);

@@ -89,12 +89,12 @@ namespace BlazorEsp.Client
         /// </summary>
         private sealed class ProgressStreamContent : HttpContent
         {
-            private readonly System.Threading.CancellationToken _ct;
+            private readonly CancellationToken _ct;
             private readonly long _length;
             private readonly Action<int>? _progress;
             private readonly Stream _source;
 
-            public ProgressStreamContent(Stream source, long length, Action<int>? progress, System.Threading.CancellationToken ct)
+            public ProgressStreamContent(Stream source, long length, Action<int>? progress, CancellationToken ct)
             {
                 _source = source;
                 _length = length;
