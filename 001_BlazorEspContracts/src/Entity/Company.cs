@@ -31,17 +31,17 @@ namespace BlazorEsp.Contracts.Entity {
     if (ai == null) {
      return default;
     }
-    var wat = Nullable.GetUnderlyingType(typeof(T)) ?? typeof(T);
-    if (wat == typeof(int)) {
+    var underlyingType = Nullable.GetUnderlyingType(typeof(T)) ?? typeof(T);
+    if (underlyingType == typeof(int)) {
      return (T?)(object)ai.IntValue;
     }
-    if (wat == typeof(string)) {
+    if (underlyingType == typeof(string)) {
      return (T?)(object)ai.StringValue;
     }
-    if (wat == typeof(byte[])) {
+    if (underlyingType == typeof(byte[])) {
      return (T?)(object)ai.ByteValue;
     }
-    if (wat == typeof(DateTime)) {
+    if (underlyingType == typeof(DateTime)) {
      return (T?)(object)ai.DateValue;
     }
    }
@@ -49,18 +49,18 @@ namespace BlazorEsp.Contracts.Entity {
   }
  
   public KeyValuePair<int, CrmAdditionalInformation> SetAdInfo<T>(int customValueNumber, T? value) {
-   var wat = Nullable.GetUnderlyingType(typeof(T)) ?? typeof(T);
+   var underlyingType = Nullable.GetUnderlyingType(typeof(T)) ?? typeof(T);
    if (AdditionalInformationDict.TryGetValue(customValueNumber, out var adInfo)) {
-    if (wat == typeof(int)) {
+    if (underlyingType == typeof(int)) {
      adInfo.IntValue = (int?)(object)value;
     }
-    if (wat == typeof(string)) {
+    if (underlyingType == typeof(string)) {
      adInfo.StringValue = (string)(object)value;
     }
-    if (wat == typeof(byte[])) {
+    if (underlyingType == typeof(byte[])) {
      adInfo.ByteValue = (byte[])(object)value;
     }
-    if (wat == typeof(DateTime)) {
+    if (underlyingType == typeof(DateTime)) {
      adInfo.DateValue = (DateTime?)(object)value;
     }
     adInfo.IsModified = true;
@@ -71,16 +71,16 @@ namespace BlazorEsp.Contracts.Entity {
      Type = AdditionalInformationType.CompanyType,
      CustomValueInteger = customValueNumber,
     };
-    if (wat == typeof(int)) {
+    if (underlyingType == typeof(int)) {
      ai.IntValue = (int?)(object)value;
     }
-    if (wat == typeof(string)) {
+    if (underlyingType == typeof(string)) {
      ai.StringValue = (string)(object)value;
     }
-    if (wat == typeof(byte[])) {
+    if (underlyingType == typeof(byte[])) {
      ai.ByteValue = (byte[])(object)value;
     }
-    if (wat == typeof(DateTime)) {
+    if (underlyingType == typeof(DateTime)) {
      ai.DateValue = (DateTime?)(object)value;
     }
     AdditionalInformationDict.Add(customValueNumber, ai);

@@ -76,7 +76,7 @@ namespace BlazorEsp.Contracts.Entity
         public virtual Guid CreatorID { get; set; }
 
         [Required]
-        public virtual System.DateTime Created { get; set; }
+        public virtual DateTime Created { get; set; }
 
         public virtual Guid? ModifierID { get; set; }
 

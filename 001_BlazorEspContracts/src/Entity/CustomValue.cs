@@ -34,8 +34,8 @@ namespace BlazorEsp.Contracts.Entity
             {
                 return false;
             }
-            var array = this.Class.ToLowerInvariant().Split(" ").ToHashSet();
-            return classes.Select(x => x.ToLowerInvariant()).Any(array.Contains);
+            var ownClasses = this.Class.ToLowerInvariant().Split(" ").ToHashSet();
+            return classes.Select(x => x.ToLowerInvariant()).Any(ownClasses.Contains);
         }
 
         public bool HasAttribute(CustomValueAttribute attribute)

@@ -57,21 +57,21 @@ namespace BlazorEsp.Contracts.Entity
         /// </summary>
         public override bool Equals(object obj)
         {
-            DocumentationClaim variable = obj as DocumentationClaim;
-            if (variable is null)
+            DocumentationClaim other = obj as DocumentationClaim;
+            if (other is null)
             {
                 return false;
             }
 
-            if (!object.Equals(DocumentationFileID, variable.DocumentationFileID))
+            if (!object.Equals(DocumentationFileID, other.DocumentationFileID))
             {
                 return false;
             }
-            if (!object.Equals(UserGroupID, variable.UserGroupID))
+            if (!object.Equals(UserGroupID, other.UserGroupID))
             {
                 return false;
             }
-            if (!object.Equals(Claim, variable.Claim))
+            if (!object.Equals(Claim, other.Claim))
             {
                 return false;
             }

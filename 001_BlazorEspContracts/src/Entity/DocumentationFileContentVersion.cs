@@ -51,16 +51,16 @@ namespace BlazorEsp.Contracts.Entity
         /// </summary>
         public override bool Equals(object obj)
         {
-            DocumentationFileContentVersion variable = obj as DocumentationFileContentVersion;
-            if (variable is null)
+            DocumentationFileContentVersion other = obj as DocumentationFileContentVersion;
+            if (other is null)
             {
                 return false;
             }
-            if (!object.Equals(DocumentationFileID, variable.DocumentationFileID))
+            if (!object.Equals(DocumentationFileID, other.DocumentationFileID))
             {
                 return false;
             }
-            if (!object.Equals(Version, variable.Version))
+            if (!object.Equals(Version, other.Version))
             {
                 return false;
             }

@@ -58,20 +58,20 @@ namespace BlazorEsp.Contracts.Entity
         /// </summary>
         public override bool Equals(object obj)
         {
-            DocumentationFolderClaim variable = obj as DocumentationFolderClaim;
-            if (variable is null)
+            DocumentationFolderClaim other = obj as DocumentationFolderClaim;
+            if (other is null)
             {
                 return false;
             }
-            if (!object.Equals(DocumentationFolderID, variable.DocumentationFolderID))
+            if (!object.Equals(DocumentationFolderID, other.DocumentationFolderID))
             {
                 return false;
             }
-            if (!object.Equals(UserGroupID, variable.UserGroupID))
+            if (!object.Equals(UserGroupID, other.UserGroupID))
             {
                 return false;
             }
-            if (!object.Equals(Claim, variable.Claim))
+            if (!object.Equals(Claim, other.Claim))
             {
                 return false;
             }

@@ -40,16 +40,16 @@ namespace BlazorEsp.Contracts.Entity
         /// </summary>
         public override bool Equals(object obj)
         {
-            FunctionDefinitionLocalization variable = obj as FunctionDefinitionLocalization;
-            if (variable is null)
+            FunctionDefinitionLocalization other = obj as FunctionDefinitionLocalization;
+            if (other is null)
             {
                 return false;
             }
-            if (!object.Equals(FunctionDefinitionID, variable.FunctionDefinitionID))
+            if (!object.Equals(FunctionDefinitionID, other.FunctionDefinitionID))
             {
                 return false;
             }
-            if (!object.Equals(Language, variable.Language))
+            if (!object.Equals(Language, other.Language))
             {
                 return false;
             }

@@ -19,8 +19,7 @@ namespace BlazorEsp.Contracts.Entity {
             }
             set
             {
-                TimeSpan? t = value == null ? null : new TimeSpan(value.Value.Hour, value.Value.Minute, 0);
-                BreakTimeSpan = t;
+                BreakTimeSpan = value == null ? null : new TimeSpan(value.Value.Hour, value.Value.Minute, 0);
             }
         }
 
@@ -110,8 +109,8 @@ namespace BlazorEsp.Contracts.Entity {
         public virtual User User { get; set; }
         private void OnCreated() {
             Type = WorkingHourType.WorkingHours;
-            StartTime = System.DateTime.Now - TimeSpan.FromHours(1);
-            EndTime = System.DateTime.Now;
+            StartTime = DateTime.Now - TimeSpan.FromHours(1);
+            EndTime = DateTime.Now;
         }
     }
 }
