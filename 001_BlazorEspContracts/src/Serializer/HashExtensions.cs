@@ -44,7 +44,7 @@ namespace BlazorEsp.Contracts.Serializer
                 // loop even with zero bytes left.
                 sha1.TransformFinalBlock(buffer, 0, 0);
 
-                return sha1?.Hash != null ? System.Convert.ToBase64String(sha1.Hash) : null;
+                return sha1.Hash != null ? Convert.ToBase64String(sha1.Hash) : null;
             }
         }
 

@@ -92,11 +92,9 @@ public class CustomValueCache
 
         // If several entries are flagged as default, the one with the highest SortOrder wins; a
         // null flag counts as false. Example: defaults at SortOrder 1 and 5 return the entry at 5.
-        var defaultValue = values
+        return values
             .OrderBy(x => x.Value.SortOrder)
             .Select(x => x.Value)
             .LastOrDefault(x => x.DeflaultValue.GetValueOrDefault());
-
-        return defaultValue;
     }
 }

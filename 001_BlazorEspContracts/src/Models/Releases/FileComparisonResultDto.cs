@@ -17,7 +17,7 @@ namespace BlazorEsp.Contracts.Models.Releases
         public FileComparisonChangeType ChangeType { get; set; }
 
         /// <summary>
-        /// The current file version of the current release. Is null when <see cref="ChangeType"/> is <see cref="FileComparisonChangeType.Removed"/>.
+        /// The current file version of the current release. Is null when <see cref="ChangeType"/> is <see cref="FileComparisonChangeType.Deleted"/>.
         /// </summary>
         /// <value>
         /// The current version of the file.
@@ -49,7 +49,7 @@ namespace BlazorEsp.Contracts.Models.Releases
         public string FileName { get; set; }
 
         /// <summary>
-        /// The file version of the previous release. Is null when <see cref="ChangeType"/> is <see cref="FileComparisonChangeType.Added"/>.
+        /// The file version of the previous release. Is null when <see cref="ChangeType"/> is <see cref="FileComparisonChangeType.New"/>.
         /// </summary>
         /// <value>
         /// The previous version of the file.

@@ -10,7 +10,7 @@ namespace BlazorEsp.Contracts.Models.Parameters.Crm;
 public class SaveCompanyArgs
     : IApiParameter
 {
-    public BlazorEsp.Contracts.Entity.Company Company { get; set; } = null!;
+    public Company Company { get; set; } = null!;
 
     public string[]? IgnoreProperties { get; set; }
 

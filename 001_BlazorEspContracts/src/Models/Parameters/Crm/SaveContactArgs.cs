@@ -11,7 +11,7 @@ public class SaveContactArgs
     : IApiParameter
 {
 
-    public BlazorEsp.Contracts.Entity.Contact Contact { get; set; } = null!;
+    public Contact Contact { get; set; } = null!;
 
     public SaveEntityMode SaveMode { get; set; }
 }

@@ -68,16 +68,13 @@ public class SaveCustomValueArgs : IApiParameter
 
     public SaveCustomValueArgs() { }
 
-    /// <summary>
-    /// The parameter is named releaseAppsetting, but it is stored as CustomValue.
-    /// </summary>
     public SaveCustomValueArgs(
-        BlazorEsp.Contracts.Entity.CustomValue releaseAppsetting,
+        BlazorEsp.Contracts.Entity.CustomValue customValue,
         Guid productID,
         SaveEntityMode saveMode
     )
     {
-        this.CustomValue = releaseAppsetting;
+        this.CustomValue = customValue;
         this.ProductID = productID;
         this.SaveMode = saveMode;
     }
@@ -87,9 +84,9 @@ public class SaveCustomValueResponse : IApiResponse
 {
     public SaveCustomValueResponse() { }
 
-    public SaveCustomValueResponse(BlazorEsp.Contracts.Entity.CustomValue releaseAppsetting)
+    public SaveCustomValueResponse(BlazorEsp.Contracts.Entity.CustomValue customValue)
     {
-        this.CustomValue = releaseAppsetting;
+        this.CustomValue = customValue;
     }
 
     public BlazorEsp.Contracts.Entity.CustomValue? CustomValue { get; set; }

@@ -8,7 +8,7 @@ using EspContracts.Model;
 namespace BlazorEsp.Contracts.Models.Parameters.Opl;
 
 /// <summary>
-/// Creates (<see cref="SaveEntityMode.New"/>) or updates (<see cref="SaveEntityMode.Edit"/>)
+/// Creates (<see cref="SaveEntityMode.New"/>) or updates (<see cref="SaveEntityMode.Update"/>)
 /// an <see cref="OplEntry"/> on the given board.
 /// </summary>
 [RequireClaim(UserClaim.OPL_Edit)]
@@ -25,7 +25,7 @@ public class SaveOplEntryArgs : IApiParameter, IProductSpecific
     public Guid ProductID { get; set; }
 
     /// <summary>
-    /// Defaults to New, so an edit must set the mode to Edit explicitly.
+    /// Defaults to New, so an edit must set the mode to Update explicitly.
     /// </summary>
     public SaveEntityMode SaveMode { get; set; } = SaveEntityMode.New;
 }

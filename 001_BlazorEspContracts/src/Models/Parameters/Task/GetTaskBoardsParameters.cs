@@ -320,11 +320,11 @@ namespace BlazorEsp.Contracts.Models.Parameters.Task
         public Guid? TaskBoardID { get; set; }
         public List<int> TaskNumbers { get; set; }
 
-        public AddTasksToBoardArgs(Guid? prodcutID, Guid? taskBoardID, List<int> taskNumbers)
+        public AddTasksToBoardArgs(Guid? productID, Guid? taskBoardID, List<int> taskNumbers)
         {
             // A missing product ID becomes Guid.Empty instead of failing, since the product is
             // only needed when no board is given.
-            this.ProductID = prodcutID ?? Guid.Empty;
+            this.ProductID = productID ?? Guid.Empty;
             this.TaskBoardID = taskBoardID;
             this.TaskNumbers = taskNumbers;
         }

@@ -122,7 +122,7 @@ namespace BlazorEsp.Contracts.Models.Parameters.Task
         /// <summary>
         /// Nullable so that a response without an access check can leave the rights unset.
         /// </summary>
-        public Enums.TaskRight? TaskRights { get; set; }
+        public TaskRight? TaskRights { get; set; }
 
         public FindTaskResponse(Guid taskID, Entity.Task task = null)
         {
